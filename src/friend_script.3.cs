@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using UnityEngine.Analytics;
 
 public partial class friend_script : MonoBehaviour {
    //캐릭터

@@ -3,7 +3,6 @@ using UnityEngine.UI;
 
 public partial class upgrade_script : MonoBehaviour
 {
-    int friend_3_up_cost;
 
     /// <summary>
     /// Refreshes the whole panel for companion 3 from game_manager state. It runs only on call, so

@@ -5,66 +5,17 @@ using UnityEngine.UI;
 /// Builds the critical-damage upgrade panel from game_manager.cri_damage, drawing level, multiplier
 /// and price as one sprite per digit instead of text.
 /// </summary>
-public class upgrade_script : MonoBehaviour {
+public partial class upgrade_script : MonoBehaviour {
 	
 	
-	int cri_up_cost;
-	public GameObject cri_lv_1_obj;
-	public Image cri_lv_1_Image;
-	public Image cri_lv_10_Image;
-	public sprite_script cri_lv_1_sprite_script;
-	public sprite_script cri_lv_10_sprite_script;
-	public Image cri_now_1_Image;
-	public Image cri_now_10_Image;
-	public Image cri_now_100_Image;
-	public sprite_script cri_now_1_sprite_script;
-	public sprite_script cri_now_10_sprite_script;
-	public sprite_script cri_now_100_sprite_script;
-	public GameObject cri_cost_icon;
-	public Image cri_cost_1_Image;
-	public Image cri_cost_10_Image;
-	public Image cri_cost_100_Image;
-	public Image cri_cost_1000_Image;
-	public Image cri_cost_10000_Image;
-	public Image cri_cost_100000_Image;
-	public Image cri_cost_1000000_Image;
-	public Image cri_cost_10000000_Image;
-	public Image cri_cost_100000000_Image;
-	public sprite_script cri_cost_1_sprite_script;
-	public sprite_script cri_cost_10_sprite_script;
-	public sprite_script cri_cost_100_sprite_script;
-	public sprite_script cri_cost_1000_sprite_script;
-	public sprite_script cri_cost_10000_sprite_script;
-	public sprite_script cri_cost_100000_sprite_script;
-	public sprite_script cri_cost_1000000_sprite_script;
-	public sprite_script cri_cost_10000000_sprite_script;
-	public sprite_script cri_cost_100000000_sprite_script;
-	public GameObject cri_cost_comma_1;
-	public GameObject cri_cost_comma_2;
-	public Image cri_up_not_Image;
-	public GameObject cri_up_btn;
-	public GameObject cri_up_max;
-	
-	public sprite_script air_strike_cost_1_sprite_script;
-	public sprite_script air_strike_cost_10_sprite_script;
-	public sprite_script air_strike_cost_100_sprite_script;
-	public sprite_script air_strike_cost_1000_sprite_script;
-	public sprite_script air_strike_cost_10000_sprite_script;
-	public sprite_script air_strike_cost_100000_sprite_script;
-	public sprite_script air_strike_cost_1000000_sprite_script;
 	
 	
-	/// <summary>
-	/// Fully transparent; used to hide digit images and the disabled overlay while keeping their
-	/// layout slots.
-	/// </summary>
-	Color color_0 = new Color (0f / 255f, 0f / 255f, 0f / 255f, 0f);
+	
 	/// <summary>
 	/// Never assigned, so it holds the default Color (all components zero, fully transparent), and
 	/// hides unused leading price digits the same way color_0 does.
 	/// </summary>
 	Color color_clear;
-	Color color_1 = new Color (255f / 255f, 255f / 255f, 255f / 255f, 1f);
 	
 	/// <summary>
 	/// Sets cri_up_cost and redraws every digit for the current multiplier; call it again whenever

@@ -1,0 +1,102 @@
+// The host's part: one builder a scene. Each makes the scene's root objects with their scripts,
+// the named objects the scripts look up, and the few facts the code assumes of the scene; the
+// filler then sets every reference field by the project's naming.
+using UnityEngine;
+using UnityEngine.UI;
+
+public static class scenes
+{
+	public const string title = "zombie_is_coming_title";
+	public const string loading = "zombie_is_coming_loading";
+	public const string play = "zombie_is_coming_play";
+	public const string end = "zombie_is_coming_end";
+
+	public static void register ()
+	{
+		engine_loop.scene_builders[title] = build_title;
+		engine_loop.scene_builders[loading] = build_loading;
+		engine_loop.scene_builders[play] = build_play;
+		engine_loop.scene_builders[end] = build_end;
+	}
+
+	/// <summary>The camera, and the sound objects that scripts find by name.</summary>
+	static scene_filler common (params string[] sound_names)
+	{
+		scene_filler scene = new scene_filler ();
+		scene.obj ("main_camera").AddComponent<Camera> ().tag = "MainCamera";
+		// The music is kept across loads once the title has asked for it.
+		if (GameObject.Find ("music_manager") == null) scene.obj ("music_manager").AddComponent<AudioSource> ();
+		foreach (string name in sound_names) scene.obj (name).AddComponent<AudioSource> ();
+		scene.root<btn_script> ();
+		return scene;
+	}
+
+	static void build_title ()
+	{
+		scene_filler scene = common ("sound_title");
+		scene.root<title_script> ();
+		scene.root<admob_script> ();
+		GameObject language = scene.obj ("title_language");
+		language.AddComponent<Image> ();
+		language.AddComponent<sprite_script> ();
+		language.AddComponent<language_script> ();
+		// The whole screen is the title's collider: a tap anywhere reaches OnMouseDown.
+		scene.obj ("title_script").AddComponent<BoxCollider2D> ().size = new Vector2 (Screen.width, Screen.height);
+		scene.fill ();
+	}
+
+	static void build_loading ()
+	{
+		scene_filler scene = common ();
+		scene.root<loading_play_scene> ();
+		scene.fill ();
+	}
+
+	static void build_play ()
+	{
+		scene_filler scene = common ();
+		scene.root<game_manager> ();
+		scene.root<player_ctr> ();
+		scene.root<sound_script> ();
+		scene.root<hit_damage_script> ();
+		scene.root<hit_damage_script_f_0> ();
+		scene.root<hit_damage_script_f_1> ();
+		scene.root<hit_damage_script_f_2> ();
+		scene.root<hit_damage_script_f_3> ();
+		scene.root<hit_damage_script_f_4> ();
+		scene.root<hit_damage_script_f_5> ();
+		scene.root<hit_damage_script_f_6> ();
+		scene.root<hit_damage_script_f_8> ();
+		scene.root<hit_damage_script_f_9> ();
+		scene.root<hit_effect_script> ();
+		scene.root<zombie_script> ();
+		scene.root<friend_script> ();
+		scene.root<boss_script> ();
+		scene.root<upgrade_script> ();
+		scene.root<boss_list_script> ();
+		scene.root<air_strike_script> ();
+		scene.root<game_score> ();
+		scene.root<inven_script_v2> ();
+		scene.root<gift_script> ();
+		scene.root<searching_script> ();
+		scene.root<search_result_script> ();
+		scene.root<comback_reward> ();
+		scene.root<achieve_script> ();
+		scene.root<option_script> ();
+		scene.root<cloudsave_script> ();
+		scene.root<tutorial_script> ();
+		scene.root<reward_script> ();
+		scene.root<end_pop> ();
+		scene.fill ();
+	}
+
+	static void build_end ()
+	{
+		scene_filler scene = common ("sound_title", "sound_trophy");
+		scene.obj ("ok_btn_reward").AddComponent<Button> ();
+		scene.obj ("ok_btn_get_trophy").AddComponent<Button> ();
+		scene.root<end_script> ();
+		scene.root<achieve_script> ();
+		scene.fill ();
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using Xunit;
+
+public class title_tests
+{
+	[Fact]
+	public void tap_before_fade_does_nothing_and_after_it_loads_loading ()
+	{
+		game.start (scenes.title);
+		game.run ("tap 640 360");
+		game.wait (1);
+		Assert.Equal (scenes.title, engine_loop.scene_name);
+		game.wait (3);
+		game.run ("tap 640 360");
+		game.wait (0.6f);
+		Assert.Equal (scenes.loading, engine_loop.scene_name);
+	}
+}
