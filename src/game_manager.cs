@@ -376,7 +376,7 @@ public class game_manager : MonoBehaviour {
 		// while each flag is kept at 0 or 1.
 		friend_get_count = friend_1 + friend_2 + friend_3 + friend_4 + friend_5 + friend_6 + friend_7 + friend_8 + friend_9;
 		if (boss_count == 0) {
-			boss_count = 0;
+			boss_count = 1;
 		}
 		// A level or damage multiplier of zero would make every attack and ranking value below
 		// come out as zero, so a missing save falls back to 1.
