@@ -308,9 +308,9 @@ public partial class upgrade_script : MonoBehaviour {
 			cri_up_cost = 30000000;
 		}
 		game_manager.game_score -= cri_up_cost;
-		// The button is hidden once cri_damage reaches 3, so at most fifteen steps from 1.5 are
-		// bought.
-		game_manager.cri_damage += 0.1f;
+		// The sum is rounded to a tenth, so it lands on each band's start and reaches 3 after
+		// fifteen steps from 1.5, where the button is hidden.
+		game_manager.cri_damage = Mathf.Round ((game_manager.cri_damage + 0.1f) * 10f) / 10f;
 		PlayerPrefs.SetFloat ("CRI_DAMAGE", game_manager.cri_damage);
 		StartCoroutine (cri_up_face_shake ());
 		sound_script.sound_singleton.player_shot_critical_play ();

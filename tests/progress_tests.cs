@@ -173,16 +173,34 @@ public class progress_tests
 		game.wait (0.1f);
 		Assert.False (up.player_up_btn.activeSelf);
 
-		// Critical damage 3, search time 300 and speed 0.75 are the stat caps.
-		game_manager.cri_damage = 3f;
+		// Search time 300 and speed 0.75 are stat caps.
+		Assert.True (up.search_up_btn.activeSelf);
 		game_manager.search_full_time = 300;
 		game_manager.all_speed_level = 0.75f;
-		up.cri_up_set ();
 		game.wait (0.1f);
-		Assert.Equal (999999999, cost ("cri_up_cost"));
-		Assert.False (up.cri_up_btn.activeSelf);
 		Assert.False (up.search_up_btn.activeSelf);
 		Assert.False (up.speed_up_btn.activeSelf);
+		game.no_errors ();
+	}
+
+	[Fact]
+	public void critical_damage_takes_fifteen_priced_steps_to_its_cap_of_three ()
+	{
+		game.start (scenes.play, playing (("GAME_SCORE", 999999000)));
+		game.wait (0.5f);
+		upgrade_script up = game.script<upgrade_script> ();
+		game.run ("click upgrade_script.upgrade_ui_open");
+		for (int step = 0; step < 15; step++) {
+			Assert.True (up.cri_up_btn.activeSelf);
+			game.run ("click upgrade_script.cri_up_click");
+		}
+		Assert.Equal (3f, game_manager.cri_damage);
+		// 1000 + 2400 + 5000 + ... + 30,000,000, each price once.
+		Assert.Equal (999999000 - 74970400, game_manager.game_score);
+		Assert.Equal (999999999, cost ("cri_up_cost"));
+		Assert.Equal (6, shown (up.cri_lv_1_Image, up.cri_lv_1_sprite_script));
+		game.wait (0.1f);
+		Assert.False (up.cri_up_btn.activeSelf);
 		game.no_errors ();
 	}
 
