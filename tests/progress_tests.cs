@@ -166,7 +166,7 @@ public class progress_tests
 		// The max level: after the last purchase the row has no price and the button stays hidden.
 		game_manager.game_score = 999999000;
 		game_manager.player_level = 49;
-		up.player_up_set ();
+		game.run ("click upgrade_script.upgrade_ui_open");
 		game.run ("click upgrade_script.player_up_click");
 		Assert.Equal (50, game_manager.player_level);
 		Assert.Equal (999999999, cost ("player_up_cost"));
