@@ -64,8 +64,8 @@ public class achieve_script : MonoBehaviour {
 	int boss_50_save;
 
 	/// <summary>
-	/// Flags are read only here. A success stored later updates local storage but not these fields,
-	/// so the same achievement can be reported again during this session until the next Start.
+	/// Flags are read here. A success sets both local storage and the field, so an achievement is
+	/// not reported again in this session nor the next.
 	/// </summary>
 	void Start () {
         //업적 횟수 불러오기
@@ -122,8 +122,8 @@ public class achieve_script : MonoBehaviour {
             // base of 1 at level 5 gives 1 + 4 * 0.05 = 1.2.
             float friend_9_item_value = (game_manager.item_friend_9_damage) + (((game_manager.item_friend_9_damage_level) - 1) * 0.05f);  //친구들 피해 아이템 계산
             // Each boss beaten adds 10% of base damage plus a flat 0.3. For example, damage 100
-            // with 5 bosses gives 100 + 50 + 1.5 * item.
-            friend_9_att = (int)(Mathf.Round(friend_9_damage + (friend_9_damage * (game_manager.boss_count) * 0.1f) + (game_manager.boss_count) * 0.3f * (friend_9_item_value)));                //변수와 보스카운트로 최종 공격력 계산후 반올림
+            // with 5 bosses gives (100 + 50 + 1.5) * item.
+            friend_9_att = (int)(Mathf.Round((friend_9_damage + (friend_9_damage * (game_manager.boss_count) * 0.1f) + (game_manager.boss_count) * 0.3f) * (friend_9_item_value)));                //변수와 보스카운트로 최종 공격력 계산후 반올림
             // The global reward multiplier is applied after rounding, so the result is rounded
             // twice.
             friend_9_att = (int)(Mathf.Round(friend_9_att * game_manager.reward_all_damage));
@@ -235,6 +235,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("friend_9_level_50_SAVE", 1);
+                        friend_9_level_50_save = 1;
                     }
                 });
             }
@@ -247,6 +248,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("friend_8_level_50_SAVE", 1);
+                        friend_8_level_50_save = 1;
                     }
                 });
             }
@@ -259,6 +261,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("friend_7_level_50_SAVE", 1);
+                        friend_7_level_50_save = 1;
                     }
                 });
             }
@@ -271,6 +274,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("friend_6_level_50_SAVE", 1);
+                        friend_6_level_50_save = 1;
                     }
                 });
             }
@@ -283,6 +287,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("friend_5_level_50_SAVE", 1);
+                        friend_5_level_50_save = 1;
                     }
                 });
             }
@@ -295,6 +300,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("friend_4_level_50_SAVE", 1);
+                        friend_4_level_50_save = 1;
                     }
                 });
             }
@@ -307,6 +313,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("friend_3_level_50_SAVE", 1);
+                        friend_3_level_50_save = 1;
                     }
                 });
             }
@@ -319,6 +326,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("friend_2_level_50_SAVE", 1);
+                        friend_2_level_50_save = 1;
                     }
                 });
             }
@@ -331,6 +339,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("friend_1_level_50_SAVE", 1);
+                        friend_1_level_50_save = 1;
                     }
                 });
             }
@@ -343,6 +352,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("player_level_50_SAVE", 1);
+                        player_level_50_save = 1;
                     }
                 });
             }
@@ -356,6 +366,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("striking_power_total_SAVE_50000", 1);
+                        striking_power_total_save_50000 = 1;
                     }
                 });
             }
@@ -368,6 +379,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("striking_power_total_SAVE_40000", 1);
+                        striking_power_total_save_40000 = 1;
                     }
                 });
             }
@@ -380,6 +392,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("striking_power_total_SAVE_30000", 1);
+                        striking_power_total_save_30000 = 1;
                     }
                 });
             }
@@ -392,6 +405,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("striking_power_total_SAVE_20000", 1);
+                        striking_power_total_save_20000 = 1;
                     }
                 });
             }
@@ -404,6 +418,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("striking_power_total_SAVE_10000", 1);
+                        striking_power_total_save_10000 = 1;
                     }
                 });
             }
@@ -416,6 +431,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("striking_power_total_SAVE_5000", 1);
+                        striking_power_total_save_5000 = 1;
                     }
                 });
             }
@@ -428,6 +444,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("striking_power_total_SAVE_1000", 1);
+                        striking_power_total_save_1000 = 1;
                     }
                 });
             }
@@ -440,6 +457,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("striking_power_total_SAVE_500", 1);
+                        striking_power_total_save_500 = 1;
                     }
                 });
             }
@@ -462,6 +480,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("boss_10_SAVE", 1);
+                        boss_10_save = 1;
                     }
                 });
             }
@@ -473,6 +492,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("boss_20_SAVE", 1);
+                        boss_20_save = 1;
                     }
                 });
             }
@@ -484,6 +504,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("boss_30_SAVE", 1);
+                        boss_30_save = 1;
                     }
                 });
             }
@@ -495,6 +516,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("boss_40_SAVE", 1);
+                        boss_40_save = 1;
                     }
                 });
             }
@@ -506,6 +528,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("boss_50_SAVE", 1);
+                        boss_50_save = 1;
                     }
                 });
             }
@@ -519,6 +542,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("KILL_COUNT_SAVE_1000000", 1);
+                        kill_count_save_1000000 = 1;
                     }
                 });
             }
@@ -529,6 +553,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("KILL_COUNT_SAVE_500000", 1);
+                        kill_count_save_500000 = 1;
                     }
                 });
             }
@@ -539,6 +564,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("KILL_COUNT_SAVE_100000", 1);
+                        kill_count_save_100000 = 1;
                     }
                 });
             }
@@ -549,6 +575,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("KILL_COUNT_SAVE_50000", 1);
+                        kill_count_save_50000 = 1;
                     }
                 });
             }
@@ -559,6 +586,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("KILL_COUNT_SAVE_10000", 1);
+                        kill_count_save_10000 = 1;
                     }
                 });
             }
@@ -569,6 +597,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("KILL_COUNT_SAVE_5000", 1);
+                        kill_count_save_5000 = 1;
                     }
                 });
             }
@@ -579,6 +608,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("KILL_COUNT_SAVE_2000", 1);
+                        kill_count_save_2000 = 1;
                     }
                 });
             }
@@ -589,6 +619,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("KILL_COUNT_SAVE_1000", 1);
+                        kill_count_save_1000 = 1;
                     }
                 });
             }
@@ -599,6 +630,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("KILL_COUNT_SAVE_500", 1);
+                        kill_count_save_500 = 1;
                     }
                 });
             }
@@ -609,6 +641,7 @@ public class achieve_script : MonoBehaviour {
                     if (success)
                     {
                         PlayerPrefs.SetInt("KILL_COUNT_SAVE_100", 1);
+                        kill_count_save_100 = 1;
                     }
                 });
             }

@@ -33,9 +33,8 @@ public class cloudsave_script : MonoBehaviour
     /// </summary>
     private void WriteSaveGame(ISavedGameMetadata game, byte[] savedData, Action<SavedGameRequestStatus, ISavedGameMetadata> callback)
     {
-        // Minutes is only the minutes part of the played time (0 to 59), not the total. Played
-        // time 2 h 5 min gives Minutes = 5, so the stored time becomes 6 minutes.
-        TimeSpan minutes = TimeSpan.FromMinutes((double)(game.TotalTimePlayed.Minutes + 1));
+        // The whole played time so far plus one minute. Played time 2 h 5 min becomes 2 h 6 min.
+        TimeSpan minutes = TimeSpan.FromMinutes((double)(game.TotalTimePlayed.TotalMinutes + 1));
         // The description shows local time in the current culture's format. Only the picker
         // displays it; nothing parses it back.
         SavedGameMetadataUpdate metadataUpdate = new SavedGameMetadataUpdate.Builder().WithUpdatedPlayedTime(minutes).WithUpdatedDescription("Saved at: " + DateTime.Now).Build();
@@ -62,7 +61,7 @@ public class cloudsave_script : MonoBehaviour
             bool flag = status == GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus.Success;
             if (flag)
             {
-                // Stored so the next SaveGame call can commit against this metadata.
+                // Stored as the most recently opened save.
                 currentGame = game;
                 GooglePlayGames.PlayGamesPlatform.Instance.SavedGame.ReadBinaryData(game, readBinaryCallback);
             }
@@ -165,10 +164,12 @@ public class cloudsave_script : MonoBehaviour
         };
         // The file name must match the one LoadGame opens, or saves and loads would address
         // different slots.
-        ReadSaveGame("Zombieiscoming", cb);
-        // currentGame holds the metadata from the most recent open that has already completed. The
-        // open started on the line above reports through cb later, after this line runs.
-        WriteSaveGame(currentGame, SaveData.ToBytes(save_data), callback);
+        // The packed data is committed to the save that this open returns, once it has opened.
+        ReadSaveGame("Zombieiscoming", (SavedGameRequestStatus status, ISavedGameMetadata game) =>
+        {
+            cb(status, game);
+            if (status == SavedGameRequestStatus.Success) WriteSaveGame(game, SaveData.ToBytes(save_data), callback);
+        });
         
     }
 
@@ -369,11 +370,9 @@ public class cloudsave_script : MonoBehaviour
                     PlayerPrefs.SetInt("ITEM_FRIEND_6_CRI_CHANCE_LEVEL", game_manager.item_friend_6_cri_chance_level);
                     PlayerPrefs.SetInt("ITEM_FRIEND_8_CRI_CHANCE_LEVEL", game_manager.item_friend_8_cri_chance_level);
                     PlayerPrefs.SetInt("ITEM_FRIEND_9_CRI_CHANCE_LEVEL", game_manager.item_friend_9_cri_chance_level);
-                    // The reward value is cast to float because it is stored as a float pref.
-                    PlayerPrefs.SetFloat("REWARD_ALL_DAMAGE_GET", (float)game_manager.reward_all_damage_get);
+                    PlayerPrefs.SetInt("REWARD_ALL_DAMAGE_GET", game_manager.reward_all_damage_get);
                     PlayerPrefs.SetInt("REWARD_DNA_PLUS_GET", game_manager.reward_dna_plus_get);
-                    // Stored as a float pref for the same reason as the all-damage reward.
-                    PlayerPrefs.SetFloat("REWARD_UP_COST_DOWN_GET", (float)game_manager.reward_up_cost_down_get);
+                    PlayerPrefs.SetInt("REWARD_UP_COST_DOWN_GET", game_manager.reward_up_cost_down_get);
                     PlayerPrefs.SetInt("REWARD_SEARCH_GET_2_GET", game_manager.reward_search_get_2_get);
                     PlayerPrefs.SetInt("REWARD_BOX_GET_2_GET", game_manager.reward_box_get_2_get);
                     PlayerPrefs.SetInt("UPGRADE_KIT", game_manager.upgrade_kit);
@@ -394,7 +393,7 @@ public class cloudsave_script : MonoBehaviour
             bool flag = status == GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus.Success;
             if (flag)
             {
-                // Keeping the opened metadata lets a later SaveGame commit to this same slot.
+                // Stored as the most recently opened save.
                 currentGame = game;
                 GooglePlayGames.PlayGamesPlatform.Instance.SavedGame.ReadBinaryData(game, readBinaryCallback);
             }

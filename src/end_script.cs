@@ -260,7 +260,7 @@ public class end_script : MonoBehaviour {
             // high levels.
             friend_9_damage = (int)Mathf.Round( (game_manager.friend_9_level * game_manager.friend_9_level) * 0.4f + 0.2f );
             friend_9_item_damage = game_manager.item_friend_9_damage + (game_manager.item_friend_9_damage_level - 1) * 0.05f;
-            friend_9_att = (int)Mathf.Round((friend_9_damage + (friend_9_damage * game_manager.boss_count * 0.1f)) + (game_manager.boss_count * 0.3f) * friend_9_item_damage);
+            friend_9_att = (int)Mathf.Round(((friend_9_damage + (friend_9_damage * game_manager.boss_count * 0.1f)) + (game_manager.boss_count * 0.3f)) * friend_9_item_damage);
             cal_temp = friend_9_att * game_manager.reward_all_damage;
             friend_9_att = (int)Mathf.Round(cal_temp);
 
@@ -375,11 +375,11 @@ public class end_script : MonoBehaviour {
         //--------------------------
             
 
-            Social.ReportScore(game_manager.zombie_kill_count, "YOUR_LEADERBOARD_ID_ZOMBIE_KILL", (bool success) => {
+            Social.ReportScore(game_manager.zombie_kill_count, "LEADERBOARD_ZOMBIE_KILL_ID", (bool success) => {
             });
             // Both reports are fire-and-forget. The callbacks ignore success, so a failed report
             // is neither retried nor shown.
-            Social.ReportScore(striking_power_total, "YOUR_LEADERBOARD_ID_STRIKING_POWER", (bool success) => {
+            Social.ReportScore(striking_power_total, "LEADERBOARD_STRIKING_POWER_ID", (bool success) => {
             });
             
             
