@@ -56,6 +56,8 @@ public static class scenes
 	{
 		scene_filler scene = common ();
 		scene.root<game_manager> ();
+		// Its Start reads the saved achievement flags before upgrade_script's Start checks them.
+		scene.root<achieve_script> ();
 		scene.root<player_ctr> ();
 		scene.root<sound_script> ();
 		scene.root<hit_damage_script> ();
@@ -81,7 +83,6 @@ public static class scenes
 		scene.root<searching_script> ();
 		scene.root<search_result_script> ();
 		scene.root<comback_reward> ();
-		scene.root<achieve_script> ();
 		scene.root<option_script> ();
 		scene.root<cloudsave_script> ();
 		scene.root<tutorial_script> ();

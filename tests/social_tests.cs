@@ -34,23 +34,27 @@ public class social_tests
 			["ZOMBIE_KILL_COUNT"] = 600, ["KILL_COUNT_SAVE_500"] = 1,
 			["FRIEND_9"] = 1, ["FRIEND_9_LEVEL"] = 27, ["ITEM_FRIEND_9_DAMAGE"] = 2f, ["GAME_SCORE"] = 2000000,
 		};
+		play_from_title (prefs, sign_in_fails: true);
+		Assert.Equal (0, title_script.google_login_chk);
+		Assert.Empty (PlayGamesPlatform.reported_progress);
+		Assert.Equal (0, PlayerPrefs.GetInt ("KILL_COUNT_SAVE_100"));
+
 		play_from_title (prefs);
 		Assert.Equal (1, title_script.google_login_chk);
 		Assert.Equal (new[] { "ACHIEVEMENT_ID_POWER_500 100", "ACHIEVEMENT_ID_KILL_100 100" }, achievements ());
 		Assert.Equal (1, PlayerPrefs.GetInt ("striking_power_total_SAVE_500"));
 		Assert.Equal (1, PlayerPrefs.GetInt ("KILL_COUNT_SAVE_100"));
 		Assert.Equal (0, PlayerPrefs.GetInt ("striking_power_total_SAVE_1000"));
-		// An upgrade checks again (power 692 now): nothing already reported goes out twice.
+		// An upgrade checks again (power 692 now), and so does the next session: nothing goes out twice.
 		game.run ("click upgrade_script.upgrade_ui_open");
 		game.run ("click upgrade_script.friend_9_up_click");
 		game.wait (0.1f);
 		Assert.Equal (28, game_manager.friend_9_level);
 		Assert.Equal (2, PlayGamesPlatform.reported_progress.Count);
-
-		play_from_title (prefs, sign_in_fails: true);
-		Assert.Equal (0, title_script.google_login_chk);
+		prefs["striking_power_total_SAVE_500"] = 1;
+		prefs["KILL_COUNT_SAVE_100"] = 1;
+		play_from_title (prefs);
 		Assert.Empty (PlayGamesPlatform.reported_progress);
-		Assert.Equal (0, PlayerPrefs.GetInt ("KILL_COUNT_SAVE_100"));
 	}
 
 	[Fact]
@@ -120,6 +124,7 @@ public class social_tests
 		game.wait (2);
 		Assert.Equal (1.1f, game_manager.reward_all_damage);
 		Assert.Equal (0.8f, game_manager.reward_up_cost_down);
+		Assert.DoesNotContain (engine_loop.errors, e => e.ToString ().Contains ("cloudsave_script"));
 	}
 
 	[Fact]
@@ -145,5 +150,6 @@ public class social_tests
 		game.wait (0.5f);
 		Assert.Equal (4, new FileInfo (Path.Combine (saves, "Zombieiscoming.bin")).Length);
 		Assert.Equal (7000, game_manager.game_score);
+		Assert.DoesNotContain (engine_loop.errors, e => e.ToString ().Contains ("cloudsave_script"));
 	}
 }
