@@ -77,7 +77,13 @@ public static class scenes
 		scene.root<air_strike_script> ();
 		scene.root<game_score> ();
 		scene.root<inven_script_v2> ();
-		scene.root<gift_script> ();
+		// The gift box is the object carrying gift_script and the collider its OnTriggerEnter2D
+		// listens on, so the collider falls with the box (a 70-unit box at x 250).
+		GameObject gift = scene.root<gift_script> ().gameObject;
+		scene.objects["gift"] = scene.objects["gift_box"] = gift;
+		gift.transform.localScale = new Vector3 (70f, 70f, 1f);
+		gift.transform.position = new Vector3 (250f, 500f, 60f);
+		gift.AddComponent<BoxCollider2D> ();
 		scene.root<searching_script> ();
 		scene.root<search_result_script> ();
 		scene.root<comback_reward> ();
@@ -87,6 +93,10 @@ public static class scenes
 		scene.root<tutorial_script> ();
 		scene.root<reward_script> ();
 		scene.root<end_pop> ();
+		// The comeback box waits above the screen until reward_pop_open moves it to 0; the
+		// tutorial's next button shows only once tutorial_1_chk sees the first score.
+		scene.obj ("comback_box").transform.localPosition = new Vector3 (0f, 1000f, 0f);
+		scene.obj ("tutorial_text_1_btn").SetActive (false);
 		scene.fill ();
 	}
 

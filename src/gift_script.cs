@@ -448,6 +448,7 @@ public class gift_script : MonoBehaviour
         }
         set_att_2_item();
         StartCoroutine("att_2_count_ani");
+        StartCoroutine("gift_text_hide");
 
         // Charge gifts have no popup, so the drop lock is released at once.
         gift_bool = false;
@@ -465,6 +466,7 @@ public class gift_script : MonoBehaviour
         }
         set_spd_2_item();
         StartCoroutine("spd_2_count_ani");
+        StartCoroutine("gift_text_hide");
 
         gift_bool = false;
     }
