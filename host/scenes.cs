@@ -87,7 +87,60 @@ public static class scenes
 		scene.root<tutorial_script> ();
 		scene.root<reward_script> ();
 		scene.root<end_pop> ();
+		combat (scene);
 		scene.fill ();
+	}
+
+	/// <summary>
+	/// What the play scene's code assumes of its objects: colliders on the bullets, the allies'
+	/// rockets, bombs and electric hit (each with its script), the zombies and the boss sets.
+	/// </summary>
+	static void combat (scene_filler scene)
+	{
+		// player_ctr's ten bullets (bullet_obj, bullet_obj_2..10), each named "bullet" as
+		// gift_script checks, parked where player_ctr parks them after a shot.
+		for (int i = 1; i <= 10; i++) {
+			GameObject bullet = scene.obj (i == 1 ? "bullet" : "bullet_" + i);
+			bullet.name = "bullet";
+			bullet.AddComponent<bullet_script> ();
+			bullet.AddComponent<BoxCollider2D> ().size = new Vector2 (60, 60);
+			bullet.transform.position = new Vector3 (0, -500, -149);
+		}
+		// friend_script's rockets (roket_obj, roket_obj_2..7, parked off screen left until
+		// fired), bombs (bomb_obj, bomb_1_obj..7) and electric hit (friend_7_elect_obj, put at
+		// x -110 over the stopped zombies).
+		for (int i = 1; i <= 7; i++) {
+			GameObject roket = scene.obj (i == 1 ? "roket" : "roket_" + i);
+			roket.AddComponent<friend_3_roket> ();
+			roket.AddComponent<BoxCollider2D> ().size = new Vector2 (80, 40);
+			roket.transform.position = new Vector3 (-1500, 0, 0);
+		}
+		for (int i = 0; i <= 7; i++) {
+			GameObject bomb = scene.obj (i == 0 ? "bomb" : "bomb_" + i);
+			bomb.AddComponent<friend_4_bomb> ();
+			bomb.AddComponent<BoxCollider2D> ().size = new Vector2 (60, 60);
+		}
+		GameObject elect = scene.obj ("friend_7_elect");
+		elect.AddComponent<friend_7_elect> ();
+		elect.AddComponent<BoxCollider2D> ().size = new Vector2 (100, 440);
+		// The allies' rays start at the allies' x (friend_pos_set puts them at -290..-490) and go
+		// right along y 100, -50 and -180.
+		foreach (string who in new[] { "player", "friend_1", "friend_2", "friend_3", "friend_5", "friend_6", "friend_9" })
+			scene.obj ("auto_fire_" + who).transform.position = new Vector3 (-400, 0, 0);
+		// Zombies walk from the right to x -110 on y -210..150 (zombie_script); a box 240 high
+		// reaches a lane from any of those heights.
+		for (int x = 1; x <= 5; x++)
+			for (int y = 1; y <= 2; y++)
+				scene.obj ("zombie_" + x + "_" + y).AddComponent<BoxCollider2D> ().size = new Vector2 (120, 240);
+		// The boss sets stand where the boss lands (y -10); the box covers the body (parts at
+		// x 70..220, sets 4 and 5 at 320..510) and all three lanes, right of the stopped zombies.
+		for (int i = 1; i <= 5; i++) {
+			GameObject boss = scene.obj ("boss_set_" + i);
+			boss.transform.position = new Vector3 (0, -10, 0);
+			BoxCollider2D box = boss.AddComponent<BoxCollider2D> ();
+			box.size = new Vector2 (i >= 4 ? 400 : 320, 420);
+			box.offset = new Vector2 (i >= 4 ? 400 : 160, -30);
+		}
 	}
 
 	static void build_end ()
