@@ -125,18 +125,77 @@ public class loop_tests
 		Assert.Equal (1, game_manager.item_spd_2_count);
 	}
 
-	[Fact]
-	public void a_box_drops_within_a_minute_only_after_the_tutorial ()
+	/// <summary>Plays until the next box has fallen below y 0, then lets it settle.</summary>
+	static gift_script fallen_box (int seed = 1)
 	{
-		play (normal ());
+		play (normal (), seed);
 		gift_script gift = game.script<gift_script> ();
 		Assert.Equal (500f, gift.transform.position.y);
-		game.wait (46);
+		for (int i = 0; i < 100 && !(gift.gift_BoxCollider2D.enabled && gift.transform.position.y < 0f); i++) game.wait (0.5f);
 		Assert.True (gift.gift_BoxCollider2D.enabled);
-		Assert.True (gift.transform.position.y < 0f);
-		play (new Dictionary<string, object> { ["BOSS_COUNT"] = 1 });
-		game.wait (60);
-		Assert.False (game.script<gift_script> ().gift_BoxCollider2D.enabled);
+		game.wait (0.5f);
+		return gift;
+	}
+
+	static void box_kind (gift_script gift, int kind)
+	{
+		typeof (gift_script).GetField ("gift_num", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue (gift, kind);
+	}
+
+	/// <summary>A tap on the fallen box (x -250, y -80) sends a bullet into it.</summary>
+	static void shoot_box ()
+	{
+		game.run ("tap 390 280");
+		game.wait (0.06f);
+	}
+
+	[Fact]
+	public void a_box_drops_within_a_minute_and_a_bullet_opens_it ()
+	{
+		gift_script gift = fallen_box ();
+		Assert.Contains ((int)get ("gift_script.gift_num"), new[] { 0, 5, 6 });
+		Assert.True (engine_loop.frame_count * Time.deltaTime < 50f);
+		int score = game_manager.game_score;
+		shoot_box ();
+		Assert.False (gift.gift_BoxCollider2D.enabled);
+		// DNA: ten levels of 1, boss 1, a roll of 10 to 49.
+		Assert.InRange (game_manager.game_score - score, 100, 499);
+		game.wait (1);
+		Assert.Equal (500f, gift.transform.position.y);
+		game.no_errors ();
+	}
+
+	[Fact]
+	public void a_charge_box_adds_a_saved_charge_and_shows_its_text ()
+	{
+		gift_script gift = fallen_box ();
+		box_kind (gift, 2);
+		game_manager.item_att_2_count = 5;
+		shoot_box ();
+		Assert.Equal (6, game_manager.item_att_2_count);
+		Assert.Equal (6, PlayerPrefs.GetInt ("ITEM_ATT_2_COUNT"));
+		Assert.Equal (1f, gift.gift_text_SpriteRenderer.color.a);
+		game.wait (1.5f);
+		Assert.Equal (0f, gift.gift_text_SpriteRenderer.color.a);
+		game.no_errors ();
+	}
+
+	[Fact]
+	public void a_kit_box_adds_kits_and_a_video_box_waits_for_its_popup_to_close ()
+	{
+		gift_script gift = fallen_box ();
+		box_kind (gift, 4);
+		shoot_box ();
+		Assert.InRange (game_manager.upgrade_kit, 10, 20);
+		gift = fallen_box (2);
+		box_kind (gift, 1);
+		shoot_box ();
+		Assert.True (gift.gift_item_obj.activeSelf);
+		Assert.Equal (true, get ("gift_script.gift_bool"));
+		game.run ("click gift_script.gift_pop_close");
+		Assert.False (gift.gift_item_obj.activeSelf);
+		Assert.Equal (false, get ("gift_script.gift_bool"));
+		game.no_errors ();
 	}
 
 	// ---- search (job 15)
@@ -287,6 +346,8 @@ public class loop_tests
 			game.run ("click " + open);
 			Assert.Equal ("PLAY", game_manager.game_state);
 		}
+		game.wait (60);
+		Assert.False (game.script<gift_script> ().gift_BoxCollider2D.enabled);
 		play (normal (("FRIEND_1", 1)));
 		Assert.Null (game.script<tutorial_script> ());
 	}
