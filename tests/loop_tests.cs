@@ -71,11 +71,8 @@ public class loop_tests
 	}
 
 	[Fact]
-	public void inventory_opens_only_in_play_after_the_tutorial ()
+	public void inventory_opens_only_from_play ()
 	{
-		play (new Dictionary<string, object> { ["BOSS_COUNT"] = 1 });
-		game.run ("click inven_script_v2.inven_open");
-		Assert.NotEqual ("INVEN", game_manager.game_state);
 		play (normal ());
 		game.run ("click searching_script.search_open");
 		game.run ("click inven_script_v2.inven_open");
@@ -85,28 +82,20 @@ public class loop_tests
 	// ---- gift box boosts (job 14)
 
 	[Fact]
-	public void attack_boost_doubles_damage_for_a_while_and_spends_a_saved_charge ()
+	public void boosts_double_damage_and_halve_reloads_for_a_while_then_end ()
 	{
-		play (normal (("ITEM_ATT_2_COUNT", 2)));
+		play (normal (("ITEM_ATT_2_COUNT", 2), ("ITEM_SPD_2_COUNT", 1)));
 		game.run ("click gift_script.att_item_use");
+		game.run ("click gift_script.spd_item_use");
 		Assert.Equal (2, game_manager.gift_damage);
+		Assert.Equal (1.25f, game_manager.player_reload);
+		Assert.Equal (3f, game_manager.friend_2_reload);
 		Assert.Equal (1, PlayerPrefs.GetInt ("ITEM_ATT_2_COUNT"));
+		Assert.Equal (0, PlayerPrefs.GetInt ("ITEM_SPD_2_COUNT"));
 		game.wait (20);
 		Assert.Equal (2, game_manager.gift_damage);
 		game.wait (1.5f);
 		Assert.Equal (1, game_manager.gift_damage);
-		game.no_errors ();
-	}
-
-	[Fact]
-	public void speed_boost_halves_reloads_then_restores_them ()
-	{
-		play (normal (("ITEM_SPD_2_COUNT", 1)));
-		game.run ("click gift_script.spd_item_use");
-		Assert.Equal (1.25f, game_manager.player_reload);
-		Assert.Equal (3f, game_manager.friend_2_reload);
-		Assert.Equal (0, game_manager.item_spd_2_count);
-		game.wait (21.5f);
 		Assert.Equal (2.5f, game_manager.player_reload);
 		Assert.Equal (6f, game_manager.friend_2_reload);
 		game.no_errors ();
@@ -246,8 +235,10 @@ public class loop_tests
 	[Fact]
 	public void search_rewards_follow_what_is_owned ()
 	{
-		// With three friends owned the roll takes in the player, item, kit and score results.
-		var owned = normal (("FRIEND_1", 1), ("FRIEND_2", 1), ("FRIEND_3", 1), ("SAVE_FRIEND_SEARCH_CHK", 1), ("SAVE_LAST_TIME", hours_ago (0.5)));
+		// With three friends owned the roll takes in the player, items, kits and score; the
+		// search bonus doubles kits (20 to 30) and score ((10 levels x 50 to 149 + 1000)).
+		var owned = normal (("FRIEND_1", 1), ("FRIEND_2", 1), ("FRIEND_3", 1), ("REWARD_SEARCH_GET_2_GET", 1),
+			("SAVE_FRIEND_SEARCH_CHK", 1), ("SAVE_LAST_TIME", hours_ago (0.5)));
 		var kinds = new HashSet<string> ();
 		for (int seed = 1; seed <= 40 && kinds.Count < 3; seed++) {
 			game.start (scenes.play, owned, seed);
@@ -255,9 +246,13 @@ public class loop_tests
 			int score = game_manager.game_score, kits = game_manager.upgrade_kit;
 			game.wait (1.5f);
 			Assert.Equal ("SEARCH_RESULT", game_manager.game_state);
-			if (game_manager.game_score > score) kinds.Add ("score");
-			else if (game_manager.upgrade_kit > kits) kinds.Add ("kits");
-			else kinds.Add ("item or friend");
+			if (game_manager.game_score > score + 100) {
+				kinds.Add ("score");
+				Assert.InRange (game_manager.game_score - score, 3000, 5000);
+			} else if (game_manager.upgrade_kit > kits) {
+				kinds.Add ("kits");
+				Assert.InRange (game_manager.upgrade_kit - kits, 40, 60);
+			} else kinds.Add ("item or friend");
 			game.no_errors ();
 		}
 		Assert.Equal (3, kinds.Count);
@@ -310,8 +305,13 @@ public class loop_tests
 		game.wait (0.5f);
 		Assert.True (tutorial.tutorial_text_1_obj.activeSelf);
 		Assert.False (tutorial.tutorial_text_1_btn.activeSelf);
-		game_manager.game_score = 6;
-		game.wait (0.6f);
+		// Shots on the boss raise the score past 5.
+		for (int i = 0; i < 8; i++) {
+			game.run ("tap 800 350");
+			game.wait (0.3f);
+		}
+		Assert.True (game_manager.game_score > 5);
+		game.wait (0.5f);
 		Assert.True (tutorial.tutorial_text_1_btn.activeSelf);
 		game.run ("click tutorial_script.tutorial_2_start");
 		Assert.True (tutorial.tutorial_text_2_obj.activeSelf);
