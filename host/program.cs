@@ -123,6 +123,7 @@ public static class program
 			FieldInfo f = t.GetField (parts[i], all);
 			PropertyInfo p = f == null ? t.GetProperty (parts[i], all) : null;
 			if (f == null && p == null) return "(no " + parts[i] + ")";
+			if (current == null && !(f?.IsStatic ?? p.GetGetMethod (true).IsStatic)) return "null";
 			current = f != null ? f.GetValue (f.IsStatic ? null : current) : p.GetValue (p.GetGetMethod (true).IsStatic ? null : current);
 			if (current == null) return "null";
 		}
