@@ -2,6 +2,8 @@
 // the named objects the scripts look up, and the few facts the code assumes of the scene; the
 // filler then sets every reference field by the project's naming.
 using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.Purchasing;
 using UnityEngine.UI;
 
 public static class scenes
@@ -87,7 +89,18 @@ public static class scenes
 		scene.root<tutorial_script> ();
 		scene.root<reward_script> ();
 		scene.root<end_pop> ();
+		// The upgrade panel's friend_N_btn_iap objects are codeless IAP buttons for product friend_N;
+		// a completed purchase calls search_result_script.buy_friend_N.
+		IAPButton[] iap = new IAPButton[10];
+		for (int n = 2; n <= 9; n++) {
+			iap[n] = scene.obj ("friend_" + n + "_btn_iap").AddComponent<IAPButton> ();
+			iap[n].productId = "friend_" + n;
+		}
 		scene.fill ();
+		search_result_script result = (search_result_script)scene.roots[typeof (search_result_script)];
+		UnityAction[] buy = { result.buy_friend_2, result.buy_friend_3, result.buy_friend_4, result.buy_friend_5,
+			result.buy_friend_6, result.buy_friend_7, result.buy_friend_8, result.buy_friend_9 };
+		for (int n = 2; n <= 9; n++) iap[n].onPurchaseComplete.AddListener (buy[n - 2]);
 	}
 
 	static void build_end ()

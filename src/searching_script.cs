@@ -300,11 +300,11 @@ public class searching_script : MonoBehaviour
     {
         switch (result)
         {
-            // Only a finished ad opens the results early. Skipped and Failed leave the search
-            // running.
+            // Only a finished ad ends the search early: the countdown's next pass finds the full
+            // time reached and ends it once. Skipped and Failed leave the search running.
             case ShowResult.Finished:
                 Debug.Log("The ad was successfully shown.");
-                result_friend_search();
+                searching_time = game_manager.search_full_time - come_back_seconds;
 
                 break;
             case ShowResult.Skipped:

@@ -57,10 +57,13 @@ namespace UnityEngine
 		public static void DeleteAll () { values.Clear (); }
 	}
 
-	/// <summary>A real HTTP GET; HttpClient takes the standard proxy setting from the environment.</summary>
+	/// <summary>A real HTTP GET. Each request has its own HttpClient, so it takes the standard proxy
+	/// setting (HttpClient.DefaultProxy, from http_proxy in the environment) as it is when the request
+	/// is made. Frames here are not real time: the frame that asks whether it is done waits for the
+	/// reply (at most the client's timeout).</summary>
 	public class WWW : YieldInstruction
 	{
-		static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds (10) };
+		readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds (10) };
 		readonly Task<HttpResponseMessage> request;
 		string body;
 		string failure;
@@ -76,7 +79,7 @@ namespace UnityEngine
 
 		public bool isDone {
 			get {
-				if (finished || !request.IsCompleted) return finished;
+				if (finished) return true;
 				try {
 					HttpResponseMessage response = request.Result;
 					if (response.IsSuccessStatusCode) body = response.Content.ReadAsStringAsync ().Result;
@@ -84,6 +87,7 @@ namespace UnityEngine
 				} catch (Exception e) {
 					failure = (e.InnerException ?? e).Message;
 				}
+				client.Dispose ();
 				finished = true;
 				return true;
 			}
