@@ -13,6 +13,7 @@ public static class program
 		for (int i = 0; i + 1 < args.Length; i++) {
 			if (args[i] == "--prefs") prefs = args[++i];
 			else if (args[i] == "--saves") GooglePlayGames.PlayGamesPlatform.saves_folder = args[++i];
+			else if (args[i] == "--seed") UnityEngine.Random.InitState (int.Parse (args[++i], CultureInfo.InvariantCulture));
 		}
 		PlayerPrefs.load (prefs);
 		scenes.register ();

@@ -79,7 +79,12 @@ public static class scenes
 		scene.root<air_strike_script> ();
 		scene.root<game_score> ();
 		scene.root<inven_script_v2> ();
-		scene.root<gift_script> ();
+		// The falling gift box is the object carrying gift_script, its collider and its sprite; at
+		// scale 70 it is a 105-pixel square.
+		GameObject gift_box = scene.root<gift_script> ().gameObject;
+		scene.objects["gift_box"] = scene.objects["gift"] = gift_box;
+		gift_box.transform.localScale = new Vector3 (70f, 70f, 1f);
+		gift_box.AddComponent<BoxCollider2D> ().size = new Vector2 (1.5f, 1.5f);
 		scene.root<searching_script> ();
 		scene.root<search_result_script> ();
 		scene.root<comback_reward> ();

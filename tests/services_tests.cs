@@ -18,14 +18,52 @@ public class services_tests
 	static int count (string line) { return game.log.FindAll (l => l == line).Count; }
 
 	[Fact]
+	public void video_gift_grants_its_item_only_on_a_finished_ad ()
+	{
+		// Seed 18 with all friends owned drops a video box first (friend 5's speed item) at 32 s.
+		Dictionary<string, object> prefs = normal_play ();
+		for (int n = 1; n <= 9; n++) prefs["FRIEND_" + n] = 1;
+		game.start (scenes.play, prefs, 18);
+		gift_script gift = game.script<gift_script> ();
+		game.wait (32.5f);
+		Assert.True (gift.gift_BoxCollider2D.enabled);
+		game.run ("tap 640 " + (360 + gift.gift_box_obj.transform.position.y));
+		game.wait (0.1f);
+		Assert.True (gift.gift_item_obj.activeSelf);
+
+		Advertisement.next_result = ShowResult.Skipped;
+		game.run ("click gift_script.ShowRewardedAd");
+		game.wait (0.1f);
+		Assert.True (gift.view_btn_obj.activeSelf);
+		Assert.Equal (0f, game_manager.item_friend_5_speed);
+		Assert.False (PlayerPrefs.HasKey ("ITEM_FRIEND_5_SPEED"));
+
+		Advertisement.next_result = ShowResult.Finished;
+		game.run ("click gift_script.ShowRewardedAd");
+		game.wait (0.1f);
+		Assert.True (gift.ok_btn_obj.activeSelf);
+		Assert.Equal (0.1f, game_manager.item_friend_5_speed);
+		Assert.Equal (0.1f, PlayerPrefs.GetFloat ("ITEM_FRIEND_5_SPEED"));
+		game.run ("click gift_script.gift_pop_close");
+		Assert.False (gift.gift_item_obj.activeSelf);
+		game.no_errors ();
+	}
+
+	[Fact]
 	public void search_ad_ends_a_running_search_once_only_when_finished ()
 	{
 		game.start (scenes.play, normal_play ());
 		game.wait (1);
-		game.run ("click searching_script.search_open");
-		game.run ("click searching_script.start_friend_search");
-		game.wait (0.5f);
 		searching_script search = game.script<searching_script> ();
+		// No video ready: the panel hides the ad button, and the handler shows nothing.
+		Advertisement.ready = false;
+		game.run ("click searching_script.search_open");
+		Assert.False (search.search_ad_btn.activeSelf);
+		game.run ("click searching_script.start_friend_search");
+		game.run ("click searching_script.ShowRewardedAd");
+		game.wait (0.5f);
+		Assert.DoesNotContain (game.log, l => l.StartsWith ("ad: "));
+		Advertisement.ready = true;
 
 		Advertisement.next_result = ShowResult.Skipped;
 		game.run ("click searching_script.ShowRewardedAd");
@@ -43,6 +81,7 @@ public class services_tests
 		game.run ("pause");
 		Assert.Equal (0, PlayerPrefs.GetInt ("SAVE_FRIEND_SEARCH_CHK"));
 		Assert.Equal (0, PlayerPrefs.GetInt ("SAVE_SEARCH_TIME"));
+		game.no_errors ();
 	}
 
 	[Fact]
