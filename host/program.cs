@@ -47,7 +47,7 @@ public static class program
 		case "key": engine_loop.key_escape (); break;
 		case "click": click (w[1]); break;
 		case "iap": iap (w[1]); break;
-		case "get": Console.WriteLine (w[1] + " = " + (w[1] == "prefs" ? pref (w[2]) : get (w[1]))); break;
+		case "get": Console.WriteLine (w[1] == "prefs" ? "prefs " + w[2] + " = " + pref (w[2]) : w[1] + " = " + get (w[1])); break;
 		case "pause":
 			engine_loop.broadcast ("OnApplicationPause", true);
 			PlayerPrefs.Save ();
