@@ -449,12 +449,11 @@ public partial class friend_script : MonoBehaviour
 			{
 				if (friend_3_obj.transform.position.y <= -122)
 				{
-					// Rocket 7 eases toward rocket 6's target heights.
-					roket_obj_7.transform.position = new Vector3(friend_3_obj.transform.position.x + 110f + roket_7_x_pos, Mathf.Lerp(roket_obj_7.transform.position.y, roket_6_ran_y_1, Time.deltaTime * 0.6f), friend_3_obj.transform.position.z);
+					roket_obj_7.transform.position = new Vector3(friend_3_obj.transform.position.x + 110f + roket_7_x_pos, Mathf.Lerp(roket_obj_7.transform.position.y, roket_7_ran_y_1, Time.deltaTime * 0.6f), friend_3_obj.transform.position.z);
 				}
 				else
 				{
-					roket_obj_7.transform.position = new Vector3(friend_3_obj.transform.position.x + 110f + roket_7_x_pos, Mathf.Lerp(roket_obj_7.transform.position.y, roket_6_ran_y_2, Time.deltaTime * 0.6f), friend_3_obj.transform.position.z);
+					roket_obj_7.transform.position = new Vector3(friend_3_obj.transform.position.x + 110f + roket_7_x_pos, Mathf.Lerp(roket_obj_7.transform.position.y, roket_7_ran_y_2, Time.deltaTime * 0.6f), friend_3_obj.transform.position.z);
 				}
 				roket_7_x_pos = roket_7_x_pos + ((roket_7_x_pos * 1 + 1) * Time.deltaTime * 5);
 			}

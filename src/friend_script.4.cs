@@ -461,8 +461,8 @@ public partial class friend_script : MonoBehaviour
         // Base damage is round(L * L * 0.7 + 5 * L). For example, level 3 gives 6.3 + 15 = 21.3,
         // which rounds to 21.
         int friend_8_damage = (int)Mathf.Round(game_manager.friend_8_level * game_manager.friend_8_level * 0.7f + game_manager.friend_8_level * 5);
-        // Item multiplier rises by 0.5 per item level above 1.
-        float frient_8_item_damage = game_manager.item_friend_8_damage + (game_manager.item_friend_8_damage_level - 1) * 0.5f;
+        // Item multiplier rises by 0.05 per item level above 1.
+        float frient_8_item_damage = game_manager.item_friend_8_damage + (game_manager.item_friend_8_damage_level - 1) * 0.05f;
         // Adds 10% of base per boss_count plus 0.3 per boss_count, then applies the item
         // multiplier. For example, base 21 with boss_count 2 and multiplier 1 gives 21 + 4.2 + 0.6
         // = 25.8, which rounds to 26.

@@ -358,9 +358,9 @@ public partial class friend_script : MonoBehaviour
 		int class_damag = (int)Mathf.Round (game_manager.friend_8_level * game_manager.friend_8_level * 0.7f + game_manager.friend_8_level * 5);
 		int hit_final_damage; //최종데미지
 
-		// Upgrade factor adds 0.5 per upgrade level above 1, so a damage item of 1 at level 3
-		// gives 1 + 2*0.5 = 2.
-		float upgrage_damag = game_manager.item_friend_8_damage + (game_manager.item_friend_8_damage_level - 1) * 0.5f;
+		// Upgrade factor adds 0.05 per upgrade level above 1, so a damage item of 1 at level 3
+		// gives 1 + 2*0.05 = 1.1.
+		float upgrage_damag = game_manager.item_friend_8_damage + (game_manager.item_friend_8_damage_level - 1) * 0.05f;
 		
 		// Scales base damage by boss count and then by the upgrade factor. Example: base 120,
 		// boss_count 5, upgrade 1.5 gives round((120 + 60 + 1.5) * 1.5) = round(272.25) = 272.

@@ -200,7 +200,7 @@ hit_damage_num_3_obj.transform.localScale = vector3_111;
 // cri_chance_level - 1)). For example, cri_chance 2 at level 3 gives Range(0, 16), a 1-in-16
 // chance. Random.Range with int arguments excludes the upper bound. If that bound drops to 1 or
 // below, it returns the lower bound 0, so every hit becomes critical.
-ran = UnityEngine.Random.Range (  0 ,   20 -  (  game_manager.item_friend_1_cri_chance +   (  game_manager.item_friend_1_cri_chance_level -1  )  )  );
+ran = UnityEngine.Random.Range (  0 ,   20 -  (  game_manager.item_player_cri_chance +   (  game_manager.item_player_cri_chance_level -1  )  )  );
   
 if ( ran == 0 ) {
 color_r = 1;

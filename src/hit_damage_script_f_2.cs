@@ -277,8 +277,8 @@ public class hit_damage_script_f_2 : MonoBehaviour {
 	int cri_ran;
 
 	/// <summary>
-	/// Base damage of the hit. hit_damage_view reads it but nothing in this class writes it, so
-	/// callers must set it before each call.
+	/// Base damage of the hit, set by the caller before each call. A critical hit replaces it
+	/// with the critical value, so the digits drawn are those of the value scored.
 	/// </summary>
 	public static int damage_count;
 
@@ -426,7 +426,8 @@ public class hit_damage_script_f_2 : MonoBehaviour {
 			// before it becomes text. With cri_damage 1.5, a damage of 250 becomes "375".
 			// Mathf.Round sends halves to the even number, so 5 becomes 7.5 and rounds to "8",
 			// while 3 becomes 4.5 and rounds to "4".
-			player_damage_string = Mathf.Round( damage_count * game_manager.cri_damage ).ToString ();
+			damage_count = (int)Mathf.Round( damage_count * game_manager.cri_damage );
+			player_damage_string = damage_count.ToString ();
 
 			// Plays the critical sound through the shared sound_script instance.
 			sound_script.sound_singleton.player_shot_critical_play ();

@@ -446,8 +446,10 @@ public class hit_damage_script_f_9 : MonoBehaviour {
 			hit_damage_num_8_obj.transform.localScale = vector3_131313;
 			hit_damage_num_9_obj.transform.localScale = vector3_131313;
 			// Mathf.Round sends an exact .5 to the even neighbour. Example: damage 25 with a
-			// multiplier of 1.5 gives 37.5, which becomes "38"; damage 120 gives "180".
-			player_damage_string = Mathf.Round(damage_count * game_manager.cri_damage).ToString();
+			// multiplier of 1.5 gives 37.5, which becomes "38"; damage 120 gives "180". The critical
+			// value replaces damage_count, which picks the number of digits drawn below.
+			damage_count = (int)Mathf.Round(damage_count * game_manager.cri_damage);
+			player_damage_string = damage_count.ToString();
 			
 			sound_script.sound_singleton.player_shot_critical_play();
 
@@ -493,8 +495,8 @@ public class hit_damage_script_f_9 : MonoBehaviour {
 			hit_damage_num_1_obj.transform.position = new Vector3(hit_damage_obj_pos_x, hit_damage_obj_pos_y, hit_damage_num_1_obj.transform.position.z);
 			
 			// The number of digits is picked from damage_count's size. Each branch lights the
-			// places it needs with color_1 and hides the higher places with color_0. For a normal
-			// hit the digit count and the length of player_damage_string always match.
+			// places it needs with color_1 and hides the higher places with color_0. The digit count
+			// and the length of player_damage_string always match.
 			if(damage_count<10) {
 				hit_damage_num_1_obj_hit_num_1_SpriteRenderer.color = color_1;
 				// A single digit is looked up by its own value, so damage_count must be 0 to 9
