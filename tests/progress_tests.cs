@@ -19,15 +19,6 @@ public class progress_tests
 
 	static int cost (string field) { return (int)program.get ("upgrade_script." + field); }
 
-	/// <summary>
-	/// The play scene has no colliders yet for the allies' auto-fire ray (combat is another
-	/// branch's work), so its miss is the one error let through.
-	/// </summary>
-	static void no_errors_but_auto_fire ()
-	{
-		Assert.All (engine_loop.errors, e => Assert.Contains ("player_fire_shot", e.StackTrace));
-	}
-
 	[Fact]
 	public void upgrades_take_their_cost_raise_the_stat_save_it_and_redraw_the_row ()
 	{
@@ -97,7 +88,7 @@ public class progress_tests
 		Assert.Equal ("PLAY", game_manager.game_state);
 		Assert.Same (boss.boss_set_1_head_sprite_script.sprite_img[2], boss.boss_set_1_head_SpriteRenderer.sprite);
 		Assert.Equal (2425, cost ("air_strike_cost"));
-		no_errors_but_auto_fire ();
+		game.no_errors ();
 	}
 
 	[Fact]

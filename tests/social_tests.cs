@@ -124,7 +124,7 @@ public class social_tests
 		game.wait (2);
 		Assert.Equal (1.1f, game_manager.reward_all_damage);
 		Assert.Equal (0.8f, game_manager.reward_up_cost_down);
-		Assert.DoesNotContain (engine_loop.errors, e => e.ToString ().Contains ("cloudsave_script"));
+		game.no_errors ();
 	}
 
 	[Fact]
@@ -150,6 +150,6 @@ public class social_tests
 		game.wait (0.5f);
 		Assert.Equal (4, new FileInfo (Path.Combine (saves, "Zombieiscoming.bin")).Length);
 		Assert.Equal (7000, game_manager.game_score);
-		Assert.DoesNotContain (engine_loop.errors, e => e.ToString ().Contains ("cloudsave_script"));
+		game.no_errors ();
 	}
 }
