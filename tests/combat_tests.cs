@@ -6,14 +6,6 @@ using Xunit;
 
 public class combat_tests
 {
-	/// <summary>Normal play (tutorial done, first boss) with the given extra PlayerPrefs.</summary>
-	static Dictionary<string, object> play (params (string key, object value)[] extra)
-	{
-		var prefs = new Dictionary<string, object> { ["TUTORIAL_BOOL"] = 1, ["BOSS_COUNT"] = 1 };
-		foreach (var (key, value) in extra) prefs[key] = value;
-		return prefs;
-	}
-
 	static object field (object target, string name) { return target.GetType ().GetField (name).GetValue (target); }
 
 	/// <summary>The number drawn in a damage script's first slot: the lit digit places.</summary>
@@ -32,7 +24,7 @@ public class combat_tests
 	public void tap_on_the_boss_adds_the_damage_shown ()
 	{
 		// Level 10: round(10 * 10 * 0.4 + 0.2) = 40, boss 1: round(40 + 4 + 0.3) = 44 (66 if critical).
-		game.start (scenes.play, play (("PLAYER_LEVEL", 10)));
+		game.start (scenes.play, game.normal_play (("PLAYER_LEVEL", 10)));
 		game.wait (1);
 		int score = game_manager.game_score;
 		game.run ("tap 800 360");
@@ -47,7 +39,7 @@ public class combat_tests
 	public void tapped_zombie_dies_scores_its_hp_and_a_kill_and_respawns ()
 	{
 		// Level 20 hits for 176, more than any zombie's hp at boss 1.
-		game.start (scenes.play, play (("PLAYER_LEVEL", 20)));
+		game.start (scenes.play, game.normal_play (("PLAYER_LEVEL", 20)));
 		game.wait (0.3f);
 		var zombies = new List<GameObject> ();
 		for (int x = 1; x <= 5; x++)
@@ -84,7 +76,7 @@ public class combat_tests
 	public void owned_ally_fires_on_its_own_and_adds_score_unowned_does_not ()
 	{
 		// Friend 1 fires its three lanes 3.1 s in, 242 a hit at level 20 (boss or zombie).
-		game.start (scenes.play, play (("FRIEND_1", 1), ("FRIEND_1_LEVEL", 20)));
+		game.start (scenes.play, game.normal_play (("FRIEND_1", 1), ("FRIEND_1_LEVEL", 20)));
 		game.wait (3.5f);
 		friend_script allies = game.script<friend_script> ();
 		Assert.True (allies.friend_1_obj.activeSelf);
@@ -92,7 +84,7 @@ public class combat_tests
 		int with_ally = game_manager.game_score;
 		game.no_errors ();
 
-		game.start (scenes.play, play (("FRIEND_1_LEVEL", 20)));
+		game.start (scenes.play, game.normal_play (("FRIEND_1_LEVEL", 20)));
 		game.wait (3.5f);
 		Assert.False (game.script<friend_script> ().friend_1_obj.activeSelf);
 		Assert.True (with_ally > game_manager.game_score + 100, with_ally + " with the ally, " + game_manager.game_score + " without");
@@ -102,7 +94,7 @@ public class combat_tests
 	[Fact]
 	public void boss_lands_and_flashes_when_hit ()
 	{
-		game.start (scenes.play, play ());
+		game.start (scenes.play, game.normal_play ());
 		game.wait (0.04f);
 		boss_script boss = game.script<boss_script> ();
 		Assert.True (boss.transform.position.y > 300, "falls from 600, at " + boss.transform.position.y);
@@ -128,7 +120,7 @@ public class combat_tests
 	public void critical_tap_scores_and_shows_the_raised_value ()
 	{
 		// Critical chance item 19 leaves Random.Range (0, 1): every hit is critical, 44 * 1.5 = 66.
-		game.start (scenes.play, play (("PLAYER_LEVEL", 10), ("ITEM_PLAYER_CRI_CHANCE", 19)));
+		game.start (scenes.play, game.normal_play (("PLAYER_LEVEL", 10), ("ITEM_PLAYER_CRI_CHANCE", 19)));
 		game.wait (1);
 		int score = game_manager.game_score;
 		game.run ("tap 800 360");
@@ -145,7 +137,7 @@ public class combat_tests
 	public void player_auto_shot_critical_chance_is_the_players ()
 	{
 		// The player's item makes every hit critical; friend 1's (none) would make 1 in 20.
-		game.start (scenes.play, play (("ITEM_PLAYER_CRI_CHANCE", 19)));
+		game.start (scenes.play, game.normal_play (("ITEM_PLAYER_CRI_CHANCE", 19)));
 		game.wait (0.1f);
 		hit_damage_script_f_0 numbers = game.script<hit_damage_script_f_0> ();
 		int score = game_manager.game_score;
@@ -161,7 +153,7 @@ public class combat_tests
 	public void ally_critical_number_shows_the_value_scored ()
 	{
 		// A critical 8 scores round(8 * 1.5) = 12, and 12 is what is drawn.
-		game.start (scenes.play, play (("ITEM_FRIEND_2_CRI_CHANCE", 19), ("ITEM_FRIEND_9_CRI_CHANCE", 19)));
+		game.start (scenes.play, game.normal_play (("ITEM_FRIEND_2_CRI_CHANCE", 19), ("ITEM_FRIEND_9_CRI_CHANCE", 19)));
 		game.wait (0.1f);
 		int score = game_manager.game_score;
 		hit_damage_script_f_2.damage_count = 8;
@@ -179,7 +171,7 @@ public class combat_tests
 	{
 		// Level 1: round(0.7 + 5) = 6; boss 1 and item 1 + 2 * 0.05: round(6.9 * 1.1) = 8;
 		// always critical (item 9 of 10): 12.
-		game.start (scenes.play, play (("PLAYER_SELECT", 8), ("FRIEND_8", 1), ("ITEM_FRIEND_8_DAMAGE_LEVEL", 3), ("ITEM_FRIEND_8_CRI_CHANCE", 9)));
+		game.start (scenes.play, game.normal_play (("PLAYER_SELECT", 8), ("FRIEND_8", 1), ("ITEM_FRIEND_8_DAMAGE_LEVEL", 3), ("ITEM_FRIEND_8_CRI_CHANCE", 9)));
 		game.wait (1);
 		int score = game_manager.game_score;
 		game.run ("tap 300 300");
@@ -197,7 +189,7 @@ public class combat_tests
 	public void rocket_7_flies_toward_its_own_height ()
 	{
 		// Rockets 2 to 6 are still in flight when the sixth tap fires rocket 7.
-		game.start (scenes.play, play (("PLAYER_SELECT", 3)));
+		game.start (scenes.play, game.normal_play (("PLAYER_SELECT", 3)));
 		game.wait (1);
 		for (int i = 0; i < 6; i++) {
 			game.run ("tap 300 300");

@@ -30,6 +30,14 @@ public static class game
 		engine_loop.load_scene_now (scene);
 	}
 
+	/// <summary>Normal play (tutorial done, first boss) with the given extra PlayerPrefs.</summary>
+	public static Dictionary<string, object> normal_play (params (string key, object value)[] more)
+	{
+		var prefs = new Dictionary<string, object> { ["TUTORIAL_BOOL"] = 1, ["BOSS_COUNT"] = 1 };
+		foreach (var (key, value) in more) prefs[key] = value;
+		return prefs;
+	}
+
 	public static void wait (float seconds) { engine_loop.run_seconds (seconds); }
 
 	public static void run (string command) { program.run (command); }

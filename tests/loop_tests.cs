@@ -6,13 +6,6 @@ using Xunit;
 
 public class loop_tests
 {
-	static Dictionary<string, object> normal (params (string key, object value)[] more)
-	{
-		var prefs = new Dictionary<string, object> { ["TUTORIAL_BOOL"] = 1, ["BOSS_COUNT"] = 1 };
-		foreach (var (key, value) in more) prefs[key] = value;
-		return prefs;
-	}
-
 	static void play (Dictionary<string, object> prefs, int seed = 1)
 	{
 		game.start (scenes.play, prefs, seed);
@@ -36,7 +29,7 @@ public class loop_tests
 	[Fact]
 	public void inventory_levels_an_owned_item_for_kits_and_saves_it ()
 	{
-		play (normal (("UPGRADE_KIT", 120), ("ITEM_PLAYER_DAMAGE", 1.1f)));
+		play (game.normal_play (("UPGRADE_KIT", 120), ("ITEM_PLAYER_DAMAGE", 1.1f)));
 		game.run ("click inven_script_v2.inven_open");
 		Assert.Equal ("INVEN", game_manager.game_state);
 		game.run ("click inven_script_v2.player_item_1_click");
@@ -54,7 +47,7 @@ public class loop_tests
 	[Fact]
 	public void item_prices_rise_by_fifty_a_level_up_to_level_five ()
 	{
-		play (normal (("UPGRADE_KIT", 600), ("FRIEND_8", 1), ("ITEM_FRIEND_8_SPEED", 0.15f)));
+		play (game.normal_play (("UPGRADE_KIT", 600), ("FRIEND_8", 1), ("ITEM_FRIEND_8_SPEED", 0.15f)));
 		inven_script_v2 inven = game.script<inven_script_v2> ();
 		int[] left = { 550, 450, 300, 100 };
 		for (int i = 0; i < 4; i++) {
@@ -73,7 +66,7 @@ public class loop_tests
 	[Fact]
 	public void inventory_opens_only_from_play ()
 	{
-		play (normal ());
+		play (game.normal_play ());
 		game.run ("click searching_script.search_open");
 		game.run ("click inven_script_v2.inven_open");
 		Assert.Equal ("SEARCH", game_manager.game_state);
@@ -84,7 +77,7 @@ public class loop_tests
 	[Fact]
 	public void boosts_double_damage_and_halve_reloads_for_a_while_then_end ()
 	{
-		play (normal (("ITEM_ATT_2_COUNT", 2), ("ITEM_SPD_2_COUNT", 1)));
+		play (game.normal_play (("ITEM_ATT_2_COUNT", 2), ("ITEM_SPD_2_COUNT", 1)));
 		game.run ("click gift_script.att_item_use");
 		game.run ("click gift_script.spd_item_use");
 		Assert.Equal (2, game_manager.gift_damage);
@@ -104,7 +97,7 @@ public class loop_tests
 	[Fact]
 	public void boosts_need_a_charge_and_play ()
 	{
-		play (normal ());
+		play (game.normal_play ());
 		game.run ("click gift_script.att_item_use");
 		Assert.Equal (1, game_manager.gift_damage);
 		game_manager.item_spd_2_count = 1;
@@ -117,7 +110,7 @@ public class loop_tests
 	/// <summary>Plays until the next box has fallen below y 0, then lets it settle.</summary>
 	static gift_script fallen_box (int seed = 1)
 	{
-		play (normal (), seed);
+		play (game.normal_play (), seed);
 		gift_script gift = game.script<gift_script> ();
 		Assert.Equal (500f, gift.transform.position.y);
 		for (int i = 0; i < 100 && !(gift.gift_BoxCollider2D.enabled && gift.transform.position.y < 0f); i++) game.wait (0.5f);
@@ -192,7 +185,7 @@ public class loop_tests
 	[Fact]
 	public void search_counts_time_away_then_recruits_a_friend ()
 	{
-		play (normal ());
+		play (game.normal_play ());
 		game.run ("click searching_script.search_open");
 		Assert.Equal ("SEARCH", game_manager.game_state);
 		game.run ("click searching_script.start_friend_search");
@@ -213,7 +206,7 @@ public class loop_tests
 	[Fact]
 	public void search_counts_down_by_itself_and_keeps_its_place_across_pause_and_restart ()
 	{
-		play (normal (("SEARCH_FULL_TIME", 300)));
+		play (game.normal_play (("SEARCH_FULL_TIME", 300)));
 		game.run ("click searching_script.start_friend_search");
 		game.wait (10);
 		Assert.InRange ((int)get ("searching_script.searching_time"), 9, 10);
@@ -225,7 +218,7 @@ public class loop_tests
 		int saved = PlayerPrefs.GetInt ("SAVE_SEARCH_TIME");
 		Assert.InRange (saved, 129, 131);
 		// A restart resumes the search where it was.
-		var prefs = normal (("SEARCH_FULL_TIME", 300), ("SAVE_FRIEND_SEARCH_CHK", 1), ("SAVE_SEARCH_TIME", 290), ("SAVE_LAST_TIME", DateTime.Now.ToString ()));
+		var prefs = game.normal_play (("SEARCH_FULL_TIME", 300), ("SAVE_FRIEND_SEARCH_CHK", 1), ("SAVE_SEARCH_TIME", 290), ("SAVE_LAST_TIME", DateTime.Now.ToString ()));
 		play (prefs);
 		Assert.Equal (1, get ("searching_script.friend_search"));
 		game.wait (11);
@@ -237,7 +230,7 @@ public class loop_tests
 	{
 		// With three friends owned the roll takes in the player, items, kits and score; the
 		// search bonus doubles kits (20 to 30) and score ((10 levels x 50 to 149 + 1000)).
-		var owned = normal (("FRIEND_1", 1), ("FRIEND_2", 1), ("FRIEND_3", 1), ("REWARD_SEARCH_GET_2_GET", 1),
+		var owned = game.normal_play (("FRIEND_1", 1), ("FRIEND_2", 1), ("FRIEND_3", 1), ("REWARD_SEARCH_GET_2_GET", 1),
 			("SAVE_FRIEND_SEARCH_CHK", 1), ("SAVE_LAST_TIME", hours_ago (0.5)));
 		var kinds = new HashSet<string> ();
 		for (int seed = 1; seed <= 40 && kinds.Count < 3; seed++) {
@@ -263,7 +256,7 @@ public class loop_tests
 	[Fact]
 	public void coming_back_hours_later_opens_the_reward_and_closing_adds_it ()
 	{
-		play (normal (("FRIEND_1", 1), ("GAME_SCORE", 50), ("SAVE_LAST_TIME", hours_ago (5))));
+		play (game.normal_play (("FRIEND_1", 1), ("GAME_SCORE", 50), ("SAVE_LAST_TIME", hours_ago (5))));
 		comback_reward reward = game.script<comback_reward> ();
 		Assert.Equal (0f, reward.comback_box_obj.transform.localPosition.y);
 		// Eight levels of 1, boss 1, four hours or more: 8 x 100.
@@ -279,7 +272,7 @@ public class loop_tests
 	{
 		(double hours, int per_level)[] tiers = { (1.2, 30), (3, 60), (4.5, 100), (7, 150), (9, 200), (11, 250), (30, 300) };
 		foreach (var (hours, per_level) in tiers) {
-			play (normal (("FRIEND_1", 1), ("BOSS_COUNT", 2), ("PLAYER_LEVEL", 3), ("SAVE_LAST_TIME", hours_ago (hours))));
+			play (game.normal_play (("FRIEND_1", 1), ("BOSS_COUNT", 2), ("PLAYER_LEVEL", 3), ("SAVE_LAST_TIME", hours_ago (hours))));
 			Assert.Equal ((3 + 7) * 2 * per_level, comback_reward.comback_reward_cost);
 		}
 	}
@@ -287,11 +280,11 @@ public class loop_tests
 	[Fact]
 	public void no_comeback_reward_under_an_hour_or_without_the_first_friend ()
 	{
-		play (normal (("FRIEND_1", 1), ("SAVE_LAST_TIME", hours_ago (0.9))));
+		play (game.normal_play (("FRIEND_1", 1), ("SAVE_LAST_TIME", hours_ago (0.9))));
 		Assert.Equal (1000f, game.script<comback_reward> ().comback_box_obj.transform.localPosition.y);
-		play (normal (("SAVE_LAST_TIME", hours_ago (5))));
+		play (game.normal_play (("SAVE_LAST_TIME", hours_ago (5))));
 		Assert.Equal (1000f, game.script<comback_reward> ().comback_box_obj.transform.localPosition.y);
-		play (normal (("FRIEND_1", 1)));
+		play (game.normal_play (("FRIEND_1", 1)));
 		Assert.Equal (1000f, game.script<comback_reward> ().comback_box_obj.transform.localPosition.y);
 	}
 
@@ -348,7 +341,7 @@ public class loop_tests
 		}
 		game.wait (60);
 		Assert.False (game.script<gift_script> ().gift_BoxCollider2D.enabled);
-		play (normal (("FRIEND_1", 1)));
+		play (game.normal_play (("FRIEND_1", 1)));
 		Assert.Null (game.script<tutorial_script> ());
 	}
 
@@ -357,7 +350,7 @@ public class loop_tests
 	[Fact]
 	public void bonus_panel_shows_each_bonus_owned_or_locked ()
 	{
-		play (normal (("REWARD_ALL_DAMAGE_GET", 1), ("REWARD_SEARCH_GET_2_GET", 1)));
+		play (game.normal_play (("REWARD_ALL_DAMAGE_GET", 1), ("REWARD_SEARCH_GET_2_GET", 1)));
 		reward_script panel = game.script<reward_script> ();
 		game.run ("click reward_script.reward_pop_open");
 		Assert.Equal ("REWARD", game_manager.game_state);
@@ -380,7 +373,7 @@ public class loop_tests
 	[Fact]
 	public void back_closes_a_popup_opens_the_quit_box_in_play_and_quit_ends ()
 	{
-		play (normal ());
+		play (game.normal_play ());
 		game.run ("click inven_script_v2.inven_open");
 		game.run ("key escape");
 		Assert.Equal ("PLAY", game_manager.game_state);
@@ -397,7 +390,7 @@ public class loop_tests
 	[Fact]
 	public void back_toggles_the_quit_box_once_per_press ()
 	{
-		play (normal ());
+		play (game.normal_play ());
 		game.run ("key escape");
 		game.run ("key escape");
 		Assert.Equal ("END_POP", game_manager.game_state);

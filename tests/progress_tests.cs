@@ -7,13 +7,6 @@ using Xunit;
 /// <summary>The progress loop: upgrades (job 9), air strike (job 10), ending and prestige (job 11).</summary>
 public class progress_tests
 {
-	static Dictionary<string, object> playing (params (string key, int value)[] more)
-	{
-		var prefs = new Dictionary<string, object> { ["TUTORIAL_BOOL"] = 1 };
-		foreach (var (key, value) in more) prefs[key] = value;
-		return prefs;
-	}
-
 	/// <summary>The digit an image shows: its index in its sprite_script.</summary>
 	static int shown (Image image, sprite_script digits) { return Array.IndexOf (digits.sprite_img, image.sprite); }
 
@@ -22,7 +15,7 @@ public class progress_tests
 	[Fact]
 	public void upgrades_take_their_cost_raise_the_stat_save_it_and_redraw_the_row ()
 	{
-		game.start (scenes.play, playing (("GAME_SCORE", 10000000), ("FRIEND_2", 1)));
+		game.start (scenes.play, game.normal_play (("GAME_SCORE", 10000000), ("FRIEND_2", 1)));
 		game.wait (1);
 		upgrade_script up = game.script<upgrade_script> ();
 		Assert.True (up.cri_up_btn.activeSelf);
@@ -63,7 +56,7 @@ public class progress_tests
 	public void air_strike_shows_cost_and_boss_kills_it_saves_the_count_and_the_next_boss_lands ()
 	{
 		// A fresh save (no BOSS_COUNT) plays at boss 1.
-		game.start (scenes.play, playing (("GAME_SCORE", 10000)));
+		game.start (scenes.play, game.normal_play (("GAME_SCORE", 10000)));
 		game.wait (1);
 		Assert.Equal (1, game_manager.boss_count);
 		upgrade_script up = game.script<upgrade_script> ();
@@ -94,7 +87,7 @@ public class progress_tests
 	[Fact]
 	public void boss_50_ends_the_run_then_a_bonus_a_higher_cap_a_reset_and_a_chosen_unit ()
 	{
-		game.start (scenes.play, playing (("GAME_SCORE", 500000000), ("BOSS_COUNT", 50), ("FRIEND_2", 1),
+		game.start (scenes.play, game.normal_play (("GAME_SCORE", 500000000), ("BOSS_COUNT", 50), ("FRIEND_2", 1),
 			("PLAYER_LEVEL", 30), ("REWARD_ALL_DAMAGE_GET", 1)));
 		game.wait (1);
 		game.run ("click upgrade_script.air_strike_ui_open");
@@ -126,7 +119,7 @@ public class progress_tests
 	[Fact]
 	public void costs_follow_level_boss_cap_and_the_cost_bonus ()
 	{
-		game.start (scenes.play, playing (("PLAYER_LEVEL", 5), ("FRIEND_3", 1), ("FRIEND_3_LEVEL", 10),
+		game.start (scenes.play, game.normal_play (("PLAYER_LEVEL", 5), ("FRIEND_3", 1), ("FRIEND_3_LEVEL", 10),
 			("BOSS_COUNT", 2), ("GAME_MAX_LEVEL", 60), ("REWARD_UP_COST_DOWN_GET", 1)));
 		game.wait (0.5f);
 		// 3*5^4 + 150*5^2 + 247 = 5872, less 20 %: 4698.
@@ -145,7 +138,7 @@ public class progress_tests
 	[Fact]
 	public void buttons_show_only_when_affordable_and_below_the_cap ()
 	{
-		game.start (scenes.play, playing (("GAME_SCORE", 399), ("PLAYER_LEVEL", 1)));
+		game.start (scenes.play, game.normal_play (("GAME_SCORE", 399), ("PLAYER_LEVEL", 1)));
 		game.wait (0.5f);
 		upgrade_script up = game.script<upgrade_script> ();
 		Assert.False (up.player_up_btn.activeSelf);
@@ -177,7 +170,7 @@ public class progress_tests
 	[Fact]
 	public void critical_damage_takes_fifteen_priced_steps_to_its_cap_of_three ()
 	{
-		game.start (scenes.play, playing (("GAME_SCORE", 999999000)));
+		game.start (scenes.play, game.normal_play (("GAME_SCORE", 999999000)));
 		game.wait (0.5f);
 		upgrade_script up = game.script<upgrade_script> ();
 		game.run ("click upgrade_script.upgrade_ui_open");
@@ -207,7 +200,7 @@ public class progress_tests
 		Assert.Equal (-850f, up.upgrade_scroll_obj.transform.localPosition.y);
 		Assert.Equal (-850f, up.air_strike_scroll_obj.transform.localPosition.y);
 
-		game.start (scenes.play, playing (("GAME_SCORE", 100000)));
+		game.start (scenes.play, game.normal_play (("GAME_SCORE", 100000)));
 		game.wait (0.5f);
 		boss_script.boss_dead_ing = true;
 		game.run ("click upgrade_script.upgrade_ui_open");

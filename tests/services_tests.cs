@@ -12,7 +12,6 @@ using Xunit;
 
 public class services_tests
 {
-	static Dictionary<string, object> normal_play () { return new Dictionary<string, object> { ["TUTORIAL_BOOL"] = 1, ["BOSS_COUNT"] = 1 }; }
 
 	static int count (string line) { return game.log.FindAll (l => l == line).Count; }
 
@@ -20,7 +19,7 @@ public class services_tests
 	public void video_gift_grants_its_item_only_on_a_finished_ad ()
 	{
 		// Seed 18 with all friends owned drops a video box first (friend 5's speed item) at 32 s.
-		Dictionary<string, object> prefs = normal_play ();
+		Dictionary<string, object> prefs = game.normal_play ();
 		for (int n = 1; n <= 9; n++) prefs["FRIEND_" + n] = 1;
 		game.start (scenes.play, prefs, 18);
 		gift_script gift = game.script<gift_script> ();
@@ -51,7 +50,7 @@ public class services_tests
 	[Fact]
 	public void search_ad_ends_a_running_search_once_only_when_finished ()
 	{
-		game.start (scenes.play, normal_play ());
+		game.start (scenes.play, game.normal_play ());
 		game.wait (1);
 		searching_script search = game.script<searching_script> ();
 		// No video ready: the panel hides the ad button, and the handler shows nothing.
@@ -86,7 +85,7 @@ public class services_tests
 	[Fact]
 	public void friend_is_bought_only_when_the_store_answers_paid ()
 	{
-		game.start (scenes.play, normal_play ());
+		game.start (scenes.play, game.normal_play ());
 		game.wait (1);
 		game.run ("click search_result_script.buy_friend_3");
 		game.run ("iap friend_3");
@@ -200,7 +199,7 @@ public class services_tests
 	[Fact]
 	public void share_and_review_ask_the_device ()
 	{
-		game.start (scenes.play, normal_play ());
+		game.start (scenes.play, game.normal_play ());
 		game.wait (1);
 		game.run ("click option_script.share_btn_click");
 		Assert.Contains (game.log, l => l.StartsWith ("android: startActivity [setAction android.content.Intent.ACTION_SEND; setType text/plain;")
