@@ -25,7 +25,7 @@ public static class scenes
 	static scene_filler common (params string[] sound_names)
 	{
 		scene_filler scene = new scene_filler ();
-		scene.obj ("main_camera").AddComponent<Camera> ().tag = "MainCamera";
+		scene.obj ("main_camera").AddComponent<Camera> ();
 		// The music is kept across loads once the title has asked for it.
 		if (GameObject.Find ("music_manager") == null) scene.obj ("music_manager").AddComponent<AudioSource> ();
 		foreach (string name in sound_names) scene.obj (name).AddComponent<AudioSource> ();
@@ -103,16 +103,13 @@ public static class scenes
 		combat (scene);
 		// The upgrade panel's friend_N_btn_iap objects are codeless IAP buttons for product friend_N;
 		// a completed purchase calls search_result_script.buy_friend_N.
-		IAPButton[] iap = new IAPButton[10];
+		MonoBehaviour result = scene.roots[typeof (search_result_script)];
 		for (int n = 2; n <= 9; n++) {
-			iap[n] = scene.obj ("friend_" + n + "_btn_iap").AddComponent<IAPButton> ();
-			iap[n].productId = "friend_" + n;
+			IAPButton iap = scene.obj ("friend_" + n + "_btn_iap").AddComponent<IAPButton> ();
+			iap.productId = "friend_" + n;
+			iap.onPurchaseComplete.AddListener ((UnityAction)System.Delegate.CreateDelegate (typeof (UnityAction), result, "buy_friend_" + n));
 		}
 		scene.fill ();
-		search_result_script result = (search_result_script)scene.roots[typeof (search_result_script)];
-		UnityAction[] buy = { result.buy_friend_2, result.buy_friend_3, result.buy_friend_4, result.buy_friend_5,
-			result.buy_friend_6, result.buy_friend_7, result.buy_friend_8, result.buy_friend_9 };
-		for (int n = 2; n <= 9; n++) iap[n].onPurchaseComplete.AddListener (buy[n - 2]);
 	}
 
 	/// <summary>

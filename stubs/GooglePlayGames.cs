@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Text.RegularExpressions;
 using GooglePlayGames.BasicApi;
 using GooglePlayGames.BasicApi.SavedGame;
 using UnityEngine;
@@ -26,7 +25,6 @@ namespace GooglePlayGames
 		/// <summary>Every leaderboard score made while signed in, in order.</summary>
 		public static readonly List<(string board, long score)> reported_scores = new List<(string board, long score)> ();
 		public static bool DebugLogEnabled;
-		public static PlayGamesClientConfiguration configuration;
 
 		readonly local_player player = new local_player ();
 		readonly saved_game_client saves = new saved_game_client ();
@@ -45,11 +43,10 @@ namespace GooglePlayGames
 			sign_in_fails = false;
 			reported_progress.Clear ();
 			reported_scores.Clear ();
-			configuration = null;
 			Social.Active = null;
 		}
 
-		public static void InitializeInstance (PlayGamesClientConfiguration config) { configuration = config; }
+		public static void InitializeInstance (PlayGamesClientConfiguration config) { }
 
 		public static PlayGamesPlatform Activate ()
 		{
@@ -101,7 +98,6 @@ namespace GooglePlayGames
 		{
 			public bool authenticated { get; set; }
 			public string userName { get { return authenticated ? "local player" : ""; } }
-			public string id { get { return authenticated ? "local_player" : ""; } }
 
 			public void Authenticate (Action<bool> callback)
 			{
@@ -117,8 +113,6 @@ namespace GooglePlayGames
 	/// <summary>The saved games: one slot a name, files in PlayGamesPlatform.saves_folder.</summary>
 	class saved_game_client : ISavedGameClient
 	{
-		static readonly Regex valid_name = new Regex ("^[a-zA-Z0-9._~-]{1,100}$");
-
 		static bool signed_in { get { return PlayGamesPlatform.Instance.signed_in; } }
 		static string data_path (string name) { return Path.Combine (PlayGamesPlatform.saves_folder, name + ".bin"); }
 		static string meta_path (string name) { return Path.Combine (PlayGamesPlatform.saves_folder, name + ".meta"); }
@@ -127,7 +121,6 @@ namespace GooglePlayGames
 		{
 			engine_loop.next_frame (() => {
 				if (!signed_in) { callback (SavedGameRequestStatus.AuthenticationError, null); return; }
-				if (filename == null || !valid_name.IsMatch (filename)) { callback (SavedGameRequestStatus.BadInputError, null); return; }
 				Directory.CreateDirectory (PlayGamesPlatform.saves_folder);
 				if (!File.Exists (data_path (filename))) {
 					File.WriteAllBytes (data_path (filename), new byte[0]);
@@ -227,19 +220,11 @@ namespace GooglePlayGames.BasicApi
 {
 	public class PlayGamesClientConfiguration
 	{
-		public bool saved_games_enabled;
-
 		public class Builder
 		{
-			bool saved_games;
+			public Builder EnableSavedGames () { return this; }
 
-			public Builder EnableSavedGames ()
-			{
-				saved_games = true;
-				return this;
-			}
-
-			public PlayGamesClientConfiguration Build () { return new PlayGamesClientConfiguration { saved_games_enabled = saved_games }; }
+			public PlayGamesClientConfiguration Build () { return new PlayGamesClientConfiguration (); }
 		}
 	}
 

@@ -208,16 +208,13 @@ namespace UnityEngine
 		internal static bool mouse_down;
 		internal static bool escape;
 		public static bool GetMouseButtonDown (int button) { return button == 0 && mouse_down; }
-		public static bool GetMouseButton (int button) { return button == 0 && mouse_down; }
 		public static bool GetKey (KeyCode key) { return key == KeyCode.Escape && escape; }
-		public static bool GetKeyDown (KeyCode key) { return GetKey (key); }
 		internal static void clear () { mouse_down = false; escape = false; }
 	}
 
 	public static class SleepTimeout
 	{
 		public const int NeverSleep = -1;
-		public const int SystemSetting = -2;
 	}
 
 	public static class Screen
@@ -251,10 +248,9 @@ namespace UnityEngine
 	{
 		public static void Log (object message) { engine_loop.log (message?.ToString ()); }
 		public static void LogError (object message) { engine_loop.log ("error: " + message); }
-		public static void LogWarning (object message) { engine_loop.log ("warning: " + message); }
 	}
 
-	public enum SystemLanguage { Korean, English, Unknown }
+	public enum SystemLanguage { Korean, English }
 
 	public static class Application
 	{

@@ -21,8 +21,6 @@ namespace UnityEngine
 			}
 		}
 
-		public static void Destroy (Object obj, float t) { Destroy (obj); }
-
 		public static void DontDestroyOnLoad (Object target)
 		{
 			GameObject go = target as GameObject ?? (target as Component)?.gameObject;
@@ -52,11 +50,9 @@ namespace UnityEngine
 		internal readonly List<Component> components = new List<Component> ();
 		internal bool kept;
 		bool active = true;
-		public string tag = "Untagged";
 		public Transform transform { get; }
 		public GameObject gameObject { get { return this; } }
 
-		public GameObject () : this ("New Game Object") { }
 		public GameObject (string name)
 		{
 			this.name = name;
@@ -66,7 +62,6 @@ namespace UnityEngine
 		}
 
 		public bool activeSelf { get { return active; } }
-		public bool activeInHierarchy { get { return active && !destroyed; } }
 
 		public void SetActive (bool value)
 		{
@@ -144,7 +139,6 @@ namespace UnityEngine
 		public GameObject gameObject { get; internal set; }
 		public Transform transform { get { return gameObject.transform; } }
 		public override string name { get { return gameObject?.name; } set { if (gameObject != null) gameObject.name = value; } }
-		public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
 		public T GetComponent<T> () where T : class { return gameObject.GetComponent<T> (); }
 		public Component GetComponent (Type type) { return gameObject.GetComponent (type); }
 	}
@@ -152,7 +146,7 @@ namespace UnityEngine
 	public class Behaviour : Component
 	{
 		public bool enabled = true;
-		public bool isActiveAndEnabled { get { return enabled && gameObject.activeInHierarchy; } }
+		public bool isActiveAndEnabled { get { return enabled && gameObject.activeSelf && !gameObject.destroyed; } }
 	}
 
 	public class Transform : Component
@@ -164,14 +158,8 @@ namespace UnityEngine
 		// No parenting here: local and world position are one value.
 		public Vector3 position { get { return pos; } set { pos = value; } }
 		public Vector3 localPosition { get { return pos; } set { pos = value; } }
-		public Quaternion localRotation { get { return rotation; } set { rotation = value; } }
-		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler (value); } }
-		public Vector3 localEulerAngles { get { return eulerAngles; } set { eulerAngles = value; } }
 
 		public void Rotate (float x, float y, float z) { rotation = rotation * Quaternion.Euler (x, y, z); }
-		public void Rotate (Vector3 euler) { Rotate (euler.x, euler.y, euler.z); }
-		public void Translate (Vector3 v) { pos += v; }
-		public void Translate (float x, float y, float z) { pos += new Vector3 (x, y, z); }
 	}
 
 	public class Coroutine : YieldInstruction
@@ -224,7 +212,6 @@ namespace UnityEngine
 			if (engine_loop.frame_count < resume_frame) return false;
 			if (waiting is WWW www) return www.isDone;
 			if (waiting is Coroutine c) return c.done;
-			if (waiting is AsyncOperation op) return op.isDone;
 			return true;
 		}
 	}
@@ -249,30 +236,10 @@ namespace UnityEngine
 			return StartCoroutine ((IEnumerator)m.Invoke (this, null));
 		}
 
-		public void StopCoroutine (Coroutine routine)
-		{
-			if (routine == null) return;
-			routine.done = true;
-			coroutines.Remove (routine);
-		}
-
-		public void StopCoroutine (string method_name) { }
-
 		public void StopAllCoroutines ()
 		{
 			foreach (Coroutine c in coroutines) c.done = true;
 			coroutines.Clear ();
-		}
-
-		public void Invoke (string method_name, float time)
-		{
-			StartCoroutine (invoke_later (method_name, time));
-		}
-
-		IEnumerator invoke_later (string method_name, float time)
-		{
-			yield return new WaitForSeconds (time);
-			GetType ().GetMethod (method_name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Invoke (this, null);
 		}
 
 		public static void print (object message) { Debug.Log (message); }
@@ -289,8 +256,6 @@ namespace UnityEngine
 	public class AsyncOperation : YieldInstruction
 	{
 		public bool isDone { get; internal set; }
-		public bool allowSceneActivation = true;
-		public float progress { get { return isDone ? 1f : 0.9f; } }
 	}
 
 	[AttributeUsage (AttributeTargets.Field)]
@@ -301,7 +266,4 @@ namespace UnityEngine
 	{
 		public HeaderAttribute (string header) { }
 	}
-
-	[AttributeUsage (AttributeTargets.Field)]
-	public class SerializeField : Attribute { }
 }

@@ -7,9 +7,6 @@ namespace UnityEngine
 {
 	public class Collider2D : Behaviour
 	{
-		public bool isTrigger = true;
-		public Rigidbody2D attachedRigidbody { get { return GetComponent<Rigidbody2D> (); } }
-
 		internal virtual void box (out float min_x, out float min_y, out float max_x, out float max_y)
 		{
 			Vector3 p = transform.position;
@@ -54,9 +51,6 @@ namespace UnityEngine
 		public Vector2 velocity;
 		public float gravityScale = 1f;
 		public float mass = 1f;
-		public float angularVelocity;
-		public bool isKinematic;
-		public bool simulated = true;
 	}
 
 	public struct RaycastHit2D
@@ -88,8 +82,8 @@ namespace UnityEngine
 			foreach (GameObject go in GameObject.all.ToArray ()) {
 				if (!go.activeSelf) continue;
 				Rigidbody2D body = go.GetComponent<Rigidbody2D> ();
-				if (body == null || !body.simulated) continue;
-				if (!body.isKinematic) body.velocity += gravity * body.gravityScale * dt;
+				if (body == null) continue;
+				body.velocity += gravity * body.gravityScale * dt;
 				go.transform.position += (Vector3)(body.velocity * dt);
 			}
 		}
