@@ -614,9 +614,11 @@ public class zombie_script : MonoBehaviour {
             ran_pos_x_2 = 1000;
         }
 
-        // Each set call below sees hp <= hit damage with both at 0, so it counts a kill. Taking 10
-        // off first cancels those ten kills from the initial placement.
+        // Each set call below sees hp <= hit damage with both at 0, so it counts a kill and adds 0
+        // to the score. Taking 10 off first cancels those ten kills from the initial placement. The
+        // hp statics keep the last scene's values on a reload, so they are zeroed here too.
         game_manager.zombie_kill_count += -10;
+        zombie_1_1_hp = zombie_1_2_hp = zombie_2_1_hp = zombie_2_2_hp = zombie_3_1_hp = zombie_3_2_hp = zombie_4_1_hp = zombie_4_2_hp = zombie_5_1_hp = zombie_5_2_hp = 0;
 
         ///// 좀비 1_1_first_set
         zombie_1_1_hit_damage = 0; // 0으로 만듦

@@ -37,6 +37,20 @@ public class start_tests
 	}
 
 	[Fact]
+	public void play_scene_loaded_again_keeps_the_kill_count_and_score ()
+	{
+		game.start (scenes.play, game.normal_play (("ZOMBIE_KILL_COUNT", 321), ("GAME_SCORE", 500)));
+		game.wait (1);
+		Assert.Equal (321, game_manager.zombie_kill_count);
+		// delete_save, a cloud load and an ending all come back to the play scene in one run.
+		engine_loop.load_scene_now (scenes.play);
+		game.wait (1);
+		Assert.Equal (321, game_manager.zombie_kill_count);
+		Assert.Equal (500, game_manager.game_score);
+		game.no_errors ();
+	}
+
+	[Fact]
 	public void score_digits_follow_game_score_and_clamp ()
 	{
 		game.start (scenes.play, new Dictionary<string, object> { ["TUTORIAL_BOOL"] = 1 });
