@@ -54,28 +54,43 @@ public static class program
 			break;
 		case "resume": engine_loop.broadcast ("OnApplicationPause", false); break;
 		case "quit": Application.Quit (); break;
-		default: Console.WriteLine ("? commands: wait S, tap X Y, key escape, click SCRIPT.METHOD, iap PRODUCT, get PATH, get prefs KEY, pause, resume, quit"); break;
+		default: Console.WriteLine ("? commands: wait S, tap X Y, key escape, click SCRIPT.METHOD or OBJECT.METHOD, iap PRODUCT, get PATH, get prefs KEY, pause, resume, quit"); break;
 		}
 	}
 
-	static MonoBehaviour find_script (string type_name)
+	static MethodInfo handler (MonoBehaviour script, string method)
+	{
+		return script.GetType ().GetMethod (method, BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);
+	}
+
+	/// <summary>An active script by its type name, or the one on an object of that name with the handler.</summary>
+	static MonoBehaviour find_script (string name, string method = null)
 	{
 		foreach (GameObject go in GameObject.all)
 			if (go.activeSelf)
 				foreach (MonoBehaviour m in go.GetComponents<MonoBehaviour> ())
-					if (m.GetType ().Name == type_name) return m;
+					if (m.GetType ().Name == name || method != null && go.name == name && handler (m, method) != null) return m;
 		return null;
 	}
 
-	/// <summary>Presses the UI button wired to a public handler; a purchase callback is no button.</summary>
+	/// <summary>
+	/// Presses the UI button wired to a public handler; a purchase callback is no button. The
+	/// handler's button, X_btn for X_click, can't be pressed while hidden or disabled.
+	/// </summary>
 	public static void click (string path)
 	{
 		int dot = path.IndexOf ('.');
-		string type_name = path.Substring (0, dot), method = path.Substring (dot + 1);
-		MonoBehaviour script = find_script (type_name);
-		MethodInfo m = script?.GetType ().GetMethod (method, BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);
+		string name = path.Substring (0, dot), method = path.Substring (dot + 1);
+		MonoBehaviour script = find_script (name, method);
+		MethodInfo m = script == null ? null : handler (script, method);
 		if (m == null || method.StartsWith ("buy_friend_")) {
 			Console.WriteLine ("? no button for " + path);
+			return;
+		}
+		string button_name = method == "ran_reward_click" ? "ok_btn_reward" : method.EndsWith ("_click") ? method.Substring (0, method.Length - 6) + "_btn" : null;
+		GameObject button = GameObject.all.Find (go => go.name == button_name);
+		if (button != null && (!button.activeSelf || button.GetComponent<UnityEngine.UI.Button> () is UnityEngine.UI.Button b && !b.enabled)) {
+			Console.WriteLine ("? button hidden: " + path);
 			return;
 		}
 		engine_loop.send (script, method);
@@ -112,12 +127,12 @@ public static class program
 		return float.IsNaN (f) ? PlayerPrefs.GetInt (key).ToString () : f.ToString (CultureInfo.InvariantCulture);
 	}
 
-	/// <summary>A value by path: a script's type name, then fields or properties.</summary>
+	/// <summary>A value by path: a script's type name or an object's name, then fields or properties.</summary>
 	public static object get (string path)
 	{
 		string[] parts = path.Split ('.');
 		Type type = typeof (game_manager).Assembly.GetType (parts[0]);
-		object current = find_script (parts[0]);
+		object current = (object)find_script (parts[0]) ?? GameObject.Find (parts[0]);
 		for (int i = 1; i < parts.Length; i++) {
 			Type t = current?.GetType () ?? type;
 			const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;

@@ -100,6 +100,9 @@ public static class scenes
 		// tutorial's next button shows only once tutorial_1_chk sees the first score.
 		scene.obj ("comback_box").transform.localPosition = new Vector3 (0f, 1000f, 0f);
 		scene.obj ("tutorial_text_1_btn").SetActive (false);
+		// The option panel's music and sound toggles are check boxes: pressed, they shrink less.
+		foreach (string toggle in new[] { "option_music_onoff", "option_sound_onoff" })
+			scene.obj (toggle).AddComponent<btn_script> ().chk_box_scale = true;
 		combat (scene);
 		// The upgrade panel's friend_N_btn_iap objects are codeless IAP buttons for product friend_N;
 		// a completed purchase calls search_result_script.buy_friend_N.

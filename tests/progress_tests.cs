@@ -100,6 +100,11 @@ public class progress_tests
 		int granted = PlayerPrefs.GetInt ("REWARD_DNA_PLUS_GET") + PlayerPrefs.GetInt ("REWARD_UP_COST_DOWN_GET")
 			+ PlayerPrefs.GetInt ("REWARD_SEARCH_GET_2_GET") + PlayerPrefs.GetInt ("REWARD_BOX_GET_2_GET");
 		Assert.Equal (1, granted);
+		// The reward button is disabled after the first press: a second one raises nothing.
+		game.run ("click end_script.ran_reward_click");
+		Assert.Equal (60, game_manager.game_max_level);
+		Assert.Equal (granted, PlayerPrefs.GetInt ("REWARD_DNA_PLUS_GET") + PlayerPrefs.GetInt ("REWARD_UP_COST_DOWN_GET")
+			+ PlayerPrefs.GetInt ("REWARD_SEARCH_GET_2_GET") + PlayerPrefs.GetInt ("REWARD_BOX_GET_2_GET"));
 		Assert.Equal (1, PlayerPrefs.GetInt ("BOSS_COUNT"));
 		Assert.Equal (0, PlayerPrefs.GetInt ("GAME_SCORE"));
 		Assert.Equal (1, PlayerPrefs.GetInt ("PLAYER_LEVEL"));
@@ -142,6 +147,11 @@ public class progress_tests
 		game.wait (0.5f);
 		upgrade_script up = game.script<upgrade_script> ();
 		Assert.False (up.player_up_btn.activeSelf);
+		// A hidden button can't be pressed.
+		game.run ("click upgrade_script.upgrade_ui_open");
+		game.run ("click upgrade_script.player_up_click");
+		Assert.Equal (399, game_manager.game_score);
+		Assert.Equal (1, game_manager.player_level);
 		game_manager.game_score = 400;
 		game.wait (0.1f);
 		Assert.True (up.player_up_btn.activeSelf);
@@ -150,7 +160,6 @@ public class progress_tests
 		// The max level: after the last purchase the row has no price and the button stays hidden.
 		game_manager.game_score = 999999000;
 		game_manager.player_level = 49;
-		game.run ("click upgrade_script.upgrade_ui_open");
 		game.run ("click upgrade_script.player_up_click");
 		Assert.Equal (50, game_manager.player_level);
 		Assert.Equal (999999999, cost ("player_up_cost"));

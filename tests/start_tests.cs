@@ -79,8 +79,10 @@ public class start_tests
 		Assert.Equal (0.9f, button.transform.localScale.x, 4);
 		game.run ("click btn_script.mouse_up");
 		Assert.Equal (1f, button.transform.localScale.x, 4);
-		button.chk_box_scale = true;
-		game.run ("click btn_script.mouse_down");
-		Assert.Equal (0.95f, button.transform.localScale.x, 4);
+		// The option panel's music toggle is a check box, pressed by its object's name.
+		game.start (scenes.play, game.normal_play ());
+		game.wait (0.1f);
+		game.run ("click option_music_onoff.mouse_down");
+		Assert.Equal (0.95f, ((Vector3)program.get ("option_music_onoff.transform.localScale")).x, 4);
 	}
 }
