@@ -95,16 +95,15 @@ public class progress_tests
 		game.wait (4.5f);
 		Assert.Equal (scenes.end, engine_loop.scene_name);
 		game.wait (6.5f);
+		int granted () => PlayerPrefs.GetInt ("REWARD_DNA_PLUS_GET") + PlayerPrefs.GetInt ("REWARD_UP_COST_DOWN_GET")
+			+ PlayerPrefs.GetInt ("REWARD_SEARCH_GET_2_GET") + PlayerPrefs.GetInt ("REWARD_BOX_GET_2_GET");
 		game.run ("click end_script.ran_reward_click");
 		Assert.Equal (60, game_manager.game_max_level);
-		int granted = PlayerPrefs.GetInt ("REWARD_DNA_PLUS_GET") + PlayerPrefs.GetInt ("REWARD_UP_COST_DOWN_GET")
-			+ PlayerPrefs.GetInt ("REWARD_SEARCH_GET_2_GET") + PlayerPrefs.GetInt ("REWARD_BOX_GET_2_GET");
-		Assert.Equal (1, granted);
+		Assert.Equal (1, granted ());
 		// The reward button is disabled after the first press: a second one raises nothing.
 		game.run ("click end_script.ran_reward_click");
 		Assert.Equal (60, game_manager.game_max_level);
-		Assert.Equal (granted, PlayerPrefs.GetInt ("REWARD_DNA_PLUS_GET") + PlayerPrefs.GetInt ("REWARD_UP_COST_DOWN_GET")
-			+ PlayerPrefs.GetInt ("REWARD_SEARCH_GET_2_GET") + PlayerPrefs.GetInt ("REWARD_BOX_GET_2_GET"));
+		Assert.Equal (1, granted ());
 		Assert.Equal (1, PlayerPrefs.GetInt ("BOSS_COUNT"));
 		Assert.Equal (0, PlayerPrefs.GetInt ("GAME_SCORE"));
 		Assert.Equal (1, PlayerPrefs.GetInt ("PLAYER_LEVEL"));
