@@ -50,6 +50,7 @@ public partial class friend_script : MonoBehaviour
         real_damage_friend_6_1 *= game_manager.gift_damage;  // 선물 아이템 데미지 적용
 
 
+        if (hit_6_1.collider != null) {
         // A boss is recognised only by these exact object names. Renaming a boss object in the
         // scene stops this branch from matching it.
         if (hit_6_1.collider.name == "boss_set_1" || hit_6_1.collider.name == "boss_set_2" || hit_6_1.collider.name == "boss_set_3" || hit_6_1.collider.name == "boss_set_4" || hit_6_1.collider.name == "boss_set_5") // boss라면
@@ -156,9 +157,10 @@ public partial class friend_script : MonoBehaviour
             zombie_script.zombie_5_2_hit_bool = true;   // 좀비 데미지 표기 On
         }
 
-        // The effect is shown after every shot. It uses whatever position fields hold at this
-        // point.
+        // The effect is shown after every shot that hits a collider. It uses whatever position
+        // fields hold at this point.
         hit_effect_hit_effect_script.hit_effect_view();  // 데미지 효과 보내기
+        }
 
 
 
@@ -191,6 +193,7 @@ public partial class friend_script : MonoBehaviour
             + (game_manager.boss_count * 0.3f))* friend_6_item_damage);   // 친구 6 데미지 (보정치 +) (친구 아이템 보정치 +) * x1
         real_damage_friend_6_2 *= game_manager.gift_damage;  // 선물 아이템 데미지 적용
 
+        if (hit_6_2.collider != null) {
         if (hit_6_2.collider.name == "boss_set_1" || hit_6_2.collider.name == "boss_set_2" || hit_6_2.collider.name == "boss_set_3" || hit_6_2.collider.name == "boss_set_4" || hit_6_2.collider.name == "boss_set_5") // boss라면
         {
             hit_damage_script_f_6.damage_count = real_damage_friend_6_2;  // 보정된 데미지 전달
@@ -288,6 +291,7 @@ public partial class friend_script : MonoBehaviour
         }
 
         hit_effect_hit_effect_script.hit_effect_view();  // 데미지 효과 보내기
+        }
 
 
 
@@ -326,6 +330,7 @@ public partial class friend_script : MonoBehaviour
             + (game_manager.boss_count * 0.3f))* friend_6_item_damage);   // 친구 6 데미지 (보정치 +) (친구 아이템 보정치 +) * x1 
         real_damage_friend_6_3 *= game_manager.gift_damage;  // 선물 아이템 데미지 적용
 
+        if (hit_6_3.collider != null) {
         if (hit_6_3.collider.name == "boss_set_1" || hit_6_3.collider.name == "boss_set_2" || hit_6_3.collider.name == "boss_set_3" || hit_6_3.collider.name == "boss_set_4" || hit_6_3.collider.name == "boss_set_5") // boss라면
         {
             hit_damage_script_f_6.damage_count = real_damage_friend_6_3;  // 보정된 데미지 전달
@@ -421,6 +426,7 @@ public partial class friend_script : MonoBehaviour
         }
 
         hit_effect_hit_effect_script.hit_effect_view();  // 데미지 효과 보내기
+        }
 
 
         // 좀비 데미지 표기 Off
