@@ -48,6 +48,7 @@ public partial class friend_script : MonoBehaviour {
 		// gift_damage is an integer factor applied after all rounding, so the result stays exact.
 		// For example, 21 * 2 = 42.
 		real_damage *= game_manager.gift_damage;
+		if (hit_player.collider != null) {
 
 		// A boss hit only hands the damage to the damage-number display. Unlike the zombie hits,
 		// it adds nothing to a zombie_script total.
@@ -139,6 +140,7 @@ public partial class friend_script : MonoBehaviour {
 			zombie_script.zombie_5_2_hit_bool = true;
 		}
 
+		}
 		// This is called for every shot. When the ray matched none of the names, the effect uses
 		// the position left from the previous hit.
 		hit_effect_hit_effect_script.hit_effect_view ();
@@ -184,6 +186,7 @@ public partial class friend_script : MonoBehaviour {
 		// 0.3) * 1.0 = 13.5, which rounds to 14.
 		int real_damage_friend_1_1 = (int)Mathf.Round((friend_1_damage+friend_1_damage * game_manager.boss_count * 0.1f + game_manager.boss_count*0.3f)* friend_1_item_damage);
 		real_damage_friend_1_1 *= game_manager.gift_damage;
+		if (hit_1_1.collider != null) {
 		if (hit_1_1.collider.name == "boss_set_1" 
 			|| hit_1_1.collider.name == "boss_set_2" 
 			|| hit_1_1.collider.name == "boss_set_3" 
@@ -264,6 +267,7 @@ public partial class friend_script : MonoBehaviour {
 			hit_effect_script.hit_effect_pos_y = hit_1_1.collider.transform.position.y + ran_hit_y_2;
 			zombie_script.zombie_5_2_hit_bool = true;
 		}
+		}
 
 		hit_effect_hit_effect_script.hit_effect_view ();
 
@@ -275,6 +279,7 @@ public partial class friend_script : MonoBehaviour {
 		// 0.01 s pause affects the later shots.
 		int real_damage_friend_1_2 = (int)Mathf.Round((friend_1_damage+friend_1_damage * game_manager.boss_count * 0.1f + game_manager.boss_count*0.3f)* friend_1_item_damage);
 		real_damage_friend_1_2 *= game_manager.gift_damage;
+		if (hit_1_2.collider != null) {
 		if (hit_1_2.collider.name == "boss_set_1"
 			|| hit_1_2.collider.name == "boss_set_2" 
 			|| hit_1_2.collider.name == "boss_set_3" 
@@ -358,6 +363,7 @@ public partial class friend_script : MonoBehaviour {
 			hit_effect_script.hit_effect_pos_y = hit_1_2.collider.transform.position.y + ran_hit_y_2;
 			zombie_script.zombie_5_2_hit_bool = true;
 		}
+		}
 
 		hit_effect_hit_effect_script.hit_effect_view ();
 
@@ -368,6 +374,7 @@ public partial class friend_script : MonoBehaviour {
 		RaycastHit2D hit_1_3 = Physics2D.Raycast(auto_fire_friend_1_obj.transform.position, Vector2.right * 300);
 		int real_damage_friend_1_3 = (int)Mathf.Round((friend_1_damage+friend_1_damage * game_manager.boss_count * 0.1f + game_manager.boss_count*0.3f)* friend_1_item_damage);
 		real_damage_friend_1_3 *= game_manager.gift_damage;
+		if (hit_1_3.collider != null) {
 		if (hit_1_3.collider.name == "boss_set_1" 
 			|| hit_1_3.collider.name == "boss_set_2" 
 			|| hit_1_3.collider.name == "boss_set_3" 
@@ -447,6 +454,7 @@ public partial class friend_script : MonoBehaviour {
 			hit_effect_script.hit_effect_pos_x = hit_1_3.collider.transform.position.x + ran_hit_x_2;
 			hit_effect_script.hit_effect_pos_y = hit_1_3.collider.transform.position.y + ran_hit_y_2;
 			zombie_script.zombie_5_2_hit_bool = true;
+		}
 		}
 		hit_effect_hit_effect_script.hit_effect_view ();
 
