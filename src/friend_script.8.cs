@@ -50,6 +50,8 @@ public partial class friend_script : MonoBehaviour{
 
    // Boss hits only set the value shown by the damage number here. Zombie hits instead add to that
    // zombie's running hit_damage total.
+   if(hit_2_1.collider != null)
+   {
    if(hit_2_1.collider.name == "boss_set_1" ||hit_2_1.collider.name == "boss_set_2" ||hit_2_1.collider.name == "boss_set_3" ||hit_2_1.collider.name == "boss_set_4" ||hit_2_1.collider.name == "boss_set_5")
     {
      hit_damage_script_f_2.damage_count = real_damage_friend_2_1;
@@ -160,6 +162,7 @@ public partial class friend_script : MonoBehaviour{
    zombie_script.zombie_5_2_hit_bool = true;
 
  }
+   }
 
    // The effect is shown even when the ray hit nothing listed above. It then uses the positions
    // left from the previous hit.
@@ -182,6 +185,8 @@ public partial class friend_script : MonoBehaviour{
 
   real_damage_friend_2_2 *= game_manager.gift_damage;
 
+  if(hit_2_2.collider != null)
+  {
   if(hit_2_2.collider.name == "boss_set_1" ||hit_2_2.collider.name == "boss_set_2" ||hit_2_2.collider.name == "boss_set_3" ||hit_2_2.collider.name == "boss_set_4" ||hit_2_2.collider.name == "boss_set_5")
     {
      hit_damage_script_f_2.damage_count = real_damage_friend_2_2;
@@ -287,6 +292,7 @@ public partial class friend_script : MonoBehaviour{
    zombie_script.zombie_5_2_hit_bool = true;
 
  }
+  }
 
    hit_effect_hit_effect_script.hit_effect_view();
 
@@ -307,6 +313,8 @@ public partial class friend_script : MonoBehaviour{
 
    real_damage_friend_2_3 *= game_manager.gift_damage;
 
+   if(hit_2_3.collider != null)
+   {
    if(hit_2_3.collider.name == "boss_set_1" ||hit_2_3.collider.name == "boss_set_2" ||hit_2_3.collider.name == "boss_set_3" ||hit_2_3.collider.name == "boss_set_4" ||hit_2_3.collider.name == "boss_set_5")
     {
      hit_damage_script_f_2.damage_count = real_damage_friend_2_3;
@@ -410,6 +418,7 @@ public partial class friend_script : MonoBehaviour{
    zombie_script.zombie_5_2_hit_bool = true;
 
  }
+   }
 
    hit_effect_hit_effect_script.hit_effect_view();
 
