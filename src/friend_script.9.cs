@@ -30,6 +30,10 @@ public partial class friend_script: MonoBehaviour
         // The 300 only scales the direction vector; the ray's length comes from Raycast's default
         // distance, not from this factor.
         RaycastHit2D hit = Physics2D.Raycast(auto_fire_friend_5_obj.transform.position, Vector2.right * 300);
+        if (hit.collider == null)
+        {
+            return;
+        }
 
 
         // Base damage is 0.7·level² + 5·level; at level 10 that is 70 + 50 = 120.
