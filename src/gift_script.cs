@@ -176,12 +176,12 @@ public class gift_script : MonoBehaviour
     /// </summary>
     void Start()
     {
-        // With sysLanguage 1, item names and states come from a second block that starts 21 and 9
+        // With sysLanguage 1, item names and states come from a second block that starts 27 and 9
         // entries into their sheets. The other text sheets add sysLanguage directly, so
         // sysLanguage is expected to be 0 or 1.
         if (title_script.sysLanguage == 1)
         {
-            language_int_search_item_name = 21;
+            language_int_search_item_name = 27;
             language_int_search_item_state = 9;
         }
         else
@@ -1214,9 +1214,6 @@ public class gift_script : MonoBehaviour
         att_2_time_num_1_Image.sprite = att_2_time_num_1_sprite_script.sprite_img[0];
         yield return waitsec_1;
 
-        // The end of the boost also clears gift_bool, the drop lock.
-        gift_bool = false;
-
         att_2_act_bool = false;
         att_2_btn_hide_obj.SetActive(false);
         att_2_text_Image.color = color_0;
@@ -1310,8 +1307,6 @@ public class gift_script : MonoBehaviour
         yield return waitsec_1;
         spd_2_time_num_1_Image.sprite = spd_2_time_num_1_sprite_script.sprite_img[0];
         yield return waitsec_1;
-
-        gift_bool = false;
 
         spd_2_act_bool = false;
         spd_2_btn_hide_obj.SetActive(false);
