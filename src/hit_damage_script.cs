@@ -526,6 +526,7 @@ public class hit_damage_script : MonoBehaviour {
 
             // Runs synchronously until its first yield, so the effect's placement and visibility
             // are set before this method continues.
+            color_1 = new Color(color_r, color_g, color_b, 1);
             StartCoroutine(critical_random_pos());
             StartCoroutine(boss_boss_script.boss_hit_img());
         }
