@@ -2763,43 +2763,43 @@ public class inven_script_v2 : MonoBehaviour {
 		// upgrade is enough to show it.
 		upgrade_item_icon.SetActive(false);
 
-		// The marker rule mirrors the click handlers: the next step costs level × 50 kits. For
+		// The marker rule mirrors the click handlers: below level 5, the next step costs level × 50 kits. For
 		// example, level 3 needs 150 kits, so 150 or more kits lights the marker.
-		if (game_manager.item_player_damage != 1 && game_manager.item_player_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true); print(game_manager.upgrade_kit);}
-		if (game_manager.item_player_speed != 0 && game_manager.item_player_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_player_cri_chance != 0 && game_manager.item_player_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_player_damage != 1 && game_manager.item_player_damage_level < 5 && game_manager.item_player_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true); print(game_manager.upgrade_kit);}
+		if (game_manager.item_player_speed != 0 && game_manager.item_player_speed_level < 5 && game_manager.item_player_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_player_cri_chance != 0 && game_manager.item_player_cri_chance_level < 5 && game_manager.item_player_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
 
-		if (game_manager.item_friend_1_damage!= 1 && game_manager.item_friend_1_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_1_speed!= 0 && game_manager.item_friend_1_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_1_cri_chance!= 0 && game_manager.item_friend_1_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_1_damage!= 1 && game_manager.item_friend_1_damage_level < 5 && game_manager.item_friend_1_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_1_speed!= 0 && game_manager.item_friend_1_speed_level < 5 && game_manager.item_friend_1_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_1_cri_chance!= 0 && game_manager.item_friend_1_cri_chance_level < 5 && game_manager.item_friend_1_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
 
-		if (game_manager.item_friend_2_damage!= 1 && game_manager.item_friend_2_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_2_speed!= 0 && game_manager.item_friend_2_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_2_cri_chance!= 0 && game_manager.item_friend_2_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_2_damage!= 1 && game_manager.item_friend_2_damage_level < 5 && game_manager.item_friend_2_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_2_speed!= 0 && game_manager.item_friend_2_speed_level < 5 && game_manager.item_friend_2_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_2_cri_chance!= 0 && game_manager.item_friend_2_cri_chance_level < 5 && game_manager.item_friend_2_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
 
-		if (game_manager.item_friend_3_damage!= 1 && game_manager.item_friend_3_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_3_speed!= 0 && game_manager.item_friend_3_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_3_cri_chance!= 0 && game_manager.item_friend_3_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_3_damage!= 1 && game_manager.item_friend_3_damage_level < 5 && game_manager.item_friend_3_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_3_speed!= 0 && game_manager.item_friend_3_speed_level < 5 && game_manager.item_friend_3_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_3_cri_chance!= 0 && game_manager.item_friend_3_cri_chance_level < 5 && game_manager.item_friend_3_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
 
-		if (game_manager.item_friend_4_damage!= 1 && game_manager.item_friend_4_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_4_speed!= 0 && game_manager.item_friend_4_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_4_cri_chance!= 0 && game_manager.item_friend_4_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_4_damage!= 1 && game_manager.item_friend_4_damage_level < 5 && game_manager.item_friend_4_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_4_speed!= 0 && game_manager.item_friend_4_speed_level < 5 && game_manager.item_friend_4_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_4_cri_chance!= 0 && game_manager.item_friend_4_cri_chance_level < 5 && game_manager.item_friend_4_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
 
-		if (game_manager.item_friend_5_damage!= 1 && game_manager.item_friend_5_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_5_speed!= 0 && game_manager.item_friend_5_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_5_cri_chance!= 0 && game_manager.item_friend_5_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_5_damage!= 1 && game_manager.item_friend_5_damage_level < 5 && game_manager.item_friend_5_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_5_speed!= 0 && game_manager.item_friend_5_speed_level < 5 && game_manager.item_friend_5_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_5_cri_chance!= 0 && game_manager.item_friend_5_cri_chance_level < 5 && game_manager.item_friend_5_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
 
-		if (game_manager.item_friend_6_damage!= 1 && game_manager.item_friend_6_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_6_speed!= 0 && game_manager.item_friend_6_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_6_cri_chance!= 0 && game_manager.item_friend_6_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_6_damage!= 1 && game_manager.item_friend_6_damage_level < 5 && game_manager.item_friend_6_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_6_speed!= 0 && game_manager.item_friend_6_speed_level < 5 && game_manager.item_friend_6_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_6_cri_chance!= 0 && game_manager.item_friend_6_cri_chance_level < 5 && game_manager.item_friend_6_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
 
-		if (game_manager.item_friend_8_damage!= 1 && game_manager.item_friend_8_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_8_speed!= 0 && game_manager.item_friend_8_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_8_cri_chance!= 0 && game_manager.item_friend_8_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_8_damage!= 1 && game_manager.item_friend_8_damage_level < 5 && game_manager.item_friend_8_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_8_speed!= 0 && game_manager.item_friend_8_speed_level < 5 && game_manager.item_friend_8_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_8_cri_chance!= 0 && game_manager.item_friend_8_cri_chance_level < 5 && game_manager.item_friend_8_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
 
-		if (game_manager.item_friend_9_damage!= 1 && game_manager.item_friend_9_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_9_speed!= 0 && game_manager.item_friend_9_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
-		if (game_manager.item_friend_9_cri_chance!= 0 && game_manager.item_friend_9_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_9_damage!= 1 && game_manager.item_friend_9_damage_level < 5 && game_manager.item_friend_9_damage_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_9_speed!= 0 && game_manager.item_friend_9_speed_level < 5 && game_manager.item_friend_9_speed_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
+		if (game_manager.item_friend_9_cri_chance!= 0 && game_manager.item_friend_9_cri_chance_level < 5 && game_manager.item_friend_9_cri_chance_level * 50 <= game_manager.upgrade_kit){upgrade_item_icon.SetActive(true);}
 		
 	}
 
