@@ -153,10 +153,11 @@ public class title_script : MonoBehaviour
     }
     private void OnMouseDown()
     {
-        // Taps are ignored until title_start has revealed the title and while the update popup is
-        // showing.
+        // Taps are ignored until title_start has revealed the title, while the update popup is
+        // showing, and after the first tap has started the load.
         if(click_bool && !update_pop_obj.activeSelf)
         {
+            click_bool = false;
             // Sign-in runs in the background and the scene load does not wait for it;
             // google_login_chk stays unchanged on failure.
             Social.localUser.Authenticate((bool success) => {
