@@ -92,6 +92,22 @@ public class combat_tests
 	}
 
 	[Fact]
+	public void shots_into_empty_lanes_hit_nothing ()
+	{
+		// Once the boss has landed, the player and the ray-firing allies 1, 2, 5 and 6 shoot while
+		// no zombie or boss can be hit in any lane.
+		game.start (scenes.play, game.normal_play (("FRIEND_1", 1), ("FRIEND_2", 1), ("FRIEND_5", 1), ("FRIEND_6", 1)));
+		game.wait (1);
+		foreach (GameObject go in GameObject.all)
+			if (go.name.StartsWith ("zombie_") || go.name.StartsWith ("boss_set_"))
+				foreach (BoxCollider2D box in go.GetComponents<BoxCollider2D> ()) box.enabled = false;
+		int score = game_manager.game_score;
+		game.wait (7);
+		Assert.Equal (score, game_manager.game_score);
+		game.no_errors ();
+	}
+
+	[Fact]
 	public void boss_lands_and_flashes_when_hit ()
 	{
 		game.start (scenes.play, game.normal_play ());
@@ -130,6 +146,8 @@ public class combat_tests
 		Assert.Equal (score + 66, game_manager.game_score);
 		Assert.Equal (0.8f, numbers.hit_damage_num_1_obj_hit_num_1_SpriteRenderer.color.g, 3);
 		Assert.Equal (1.3f, numbers.hit_damage_num_1_obj.transform.localScale.x, 3);
+		// The first critical of the session draws its effect in the same gold.
+		Assert.Equal (new Color (1, 0.8f, 0, 1), numbers.critical_SpriteRenderer.color);
 		game.no_errors ();
 	}
 

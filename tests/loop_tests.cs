@@ -60,6 +60,10 @@ public class loop_tests
 		Assert.Equal (5, game_manager.item_friend_8_speed_level);
 		Assert.Equal (100, game_manager.upgrade_kit);
 		Assert.Equal (5, PlayerPrefs.GetInt ("ITEM_FRIEND_8_SPEED_LEVEL"));
+		// With kits for a sixth step the marker stays off: level 5 has none.
+		game_manager.upgrade_kit = 300;
+		game.run ("click inven_script_v2.inven_open");
+		Assert.False (inven.upgrade_item_icon.activeSelf);
 		game.no_errors ();
 	}
 
@@ -173,6 +177,11 @@ public class loop_tests
 		box_kind (gift, 1);
 		shoot_box ();
 		Assert.True (gift.gift_item_obj.activeSelf);
+		Assert.Equal (true, get ("gift_script.gift_bool"));
+		// A boost that ends while the popup is open leaves the drop lock on.
+		game_manager.item_att_2_count = 1;
+		game.run ("click gift_script.att_item_use");
+		game.wait (22);
 		Assert.Equal (true, get ("gift_script.gift_bool"));
 		game.run ("click gift_script.gift_pop_close");
 		Assert.False (gift.gift_item_obj.activeSelf);
