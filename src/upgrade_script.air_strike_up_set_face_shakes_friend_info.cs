@@ -27,25 +27,25 @@ public partial class upgrade_script : MonoBehaviour
 			// From 10 upward the level is split into its first two characters, the tens and the
 			// ones. For example, 12 gives tens '1' and ones '2'.
 			int lv = game_manager.boss_count;
-			string c = lv.ToString();
+			string lv_str = lv.ToString();
 			// The ones sprite moves back to x = 35 to make room for the visible tens sprite.
 			air_strike_lv_1_obj.transform.localPosition = new Vector3(35.0f, -13.5f,0);
 			air_strike_lv_10_Image.color = color_1_0863_0_1;		
-			air_strike_lv_10_Image.sprite = air_strike_lv_10_sprite_script.sprite_img[Int32.Parse(c.Substring(0,1))];
-			air_strike_lv_1_Image.sprite = air_strike_lv_1_sprite_script.sprite_img[Int32.Parse(c.Substring(1,1))];
+			air_strike_lv_10_Image.sprite = air_strike_lv_10_sprite_script.sprite_img[Int32.Parse(lv_str.Substring(0,1))];
+			air_strike_lv_1_Image.sprite = air_strike_lv_1_sprite_script.sprite_img[Int32.Parse(lv_str.Substring(1,1))];
 		}
 
 		// Price before the level bonus is n*n*(n+1)*(n*60) + 500, where n is boss_count. With n =
 		// 0 this gives 500. With n = 2 it gives 2*2*3*120 + 500 = 1940.
 		air_strike_cost = game_manager.boss_count * game_manager.boss_count * (game_manager.boss_count + 1) * (game_manager.boss_count * 60) + 500;
-		string f;
+		string cost_str;
 		// Adds 0.5% of the base price for every level in game_max_level, then rounds to a whole
 		// number. The result is stored back into air_strike_cost, so the digit display below shows
 		// the adjusted price. With a base of 1940 and game_max_level 10: 1940 + 1940*0.05 = 2037.
-		int e = (int)(Mathf.Round(air_strike_cost + air_strike_cost * (game_manager.game_max_level * 0.005f))); air_strike_cost = e;
+		air_strike_cost = (int)(Mathf.Round(air_strike_cost + air_strike_cost * (game_manager.game_max_level * 0.005f)));
 		// The digit branches below slice this string from the left. Character 0 is always the
 		// highest digit shown, so the slot each character goes to depends on the string's length.
-		f = air_strike_cost.ToString();
+		cost_str = air_strike_cost.ToString();
 		// The ranges in these branches are disjoint, so at most one branch runs. Each branch sets
 		// the icon position, both commas, and the colour of every slot from 1000 upward, so no
 		// state from an earlier price is left showing.
@@ -68,9 +68,9 @@ public partial class upgrade_script : MonoBehaviour
 			
 			// Three digits, for example 500: the hundreds, tens and ones slots take characters 0,
 			// 1 and 2.
-			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(f.Substring(0,1))];
-			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(f.Substring(1,1))];
-			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(f.Substring(2,1))];
+			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(0,1))];
+			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(1,1))];
+			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(2,1))];
 		}
 	    // From four digits on, the first comma is shown. For example, 2037 fills the thousands
 	    // slot with '2' and the lower slots with '0', '3' and '7'.
@@ -88,10 +88,10 @@ public partial class upgrade_script : MonoBehaviour
 			// The thousands slot is switched to the _1 colour only here, where it holds a real
 			// digit.
 			air_strike_cost_1000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(f.Substring(0,1))];
-			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(f.Substring(1,1))];
-			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(f.Substring(2,1))];
-			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(f.Substring(3,1))];
+			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(0,1))];
+			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(1,1))];
+			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(2,1))];
+			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(3,1))];
 		}
 		
 	    if(air_strike_cost >= 10000 && air_strike_cost < 100000)
@@ -105,12 +105,12 @@ public partial class upgrade_script : MonoBehaviour
 			air_strike_cost_1000000_Image.color = color_0353_0235_0_0;
 			air_strike_cost_100000_Image.color = color_0353_0235_0_0;		
 			air_strike_cost_10000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_10000_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(f.Substring(0,1))];
+			air_strike_cost_10000_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(0,1))];
 			air_strike_cost_1000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(f.Substring(1,1))];
-			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(f.Substring(2,1))];
-			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(f.Substring(3,1))];
-			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(f.Substring(4,1))];
+			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(1,1))];
+			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(2,1))];
+			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(3,1))];
+			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(4,1))];
 		}
 		
 		if(air_strike_cost >= 100000 && air_strike_cost < 1000000)
@@ -123,14 +123,14 @@ public partial class upgrade_script : MonoBehaviour
 			air_strike_cost_10000000_Image.color = color_0353_0235_0_0;
 			air_strike_cost_1000000_Image.color = color_0353_0235_0_0;
 			air_strike_cost_100000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[Int32.Parse(f.Substring(0,1))];
+			air_strike_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(0,1))];
 			air_strike_cost_10000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[Int32.Parse(f.Substring(1,1))];
+			air_strike_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(1,1))];
 			air_strike_cost_1000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(f.Substring(2,1))];
-			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(f.Substring(3,1))];
-			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(f.Substring(4,1))];
-			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(f.Substring(5,1))];
+			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(2,1))];
+			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(3,1))];
+			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(4,1))];
+			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(5,1))];
 		}
 		
 		// From seven digits on, the second comma is also shown. For example, 1234567 uses '1' for
@@ -144,16 +144,16 @@ public partial class upgrade_script : MonoBehaviour
 			air_strike_cost_100000000_Image.color = color_0353_0235_0_0;
 			air_strike_cost_10000000_Image.color = color_0353_0235_0_0;
 			air_strike_cost_1000000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img[Int32.Parse(f.Substring(0,1))];
+			air_strike_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(0,1))];
 			air_strike_cost_100000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[Int32.Parse(f.Substring(1,1))];
+			air_strike_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(1,1))];
 			air_strike_cost_10000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[Int32.Parse(f.Substring(2,1))];
+			air_strike_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(2,1))];
 			air_strike_cost_1000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(f.Substring(3,1))];
-			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(f.Substring(4,1))];
-			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(f.Substring(5,1))];
-			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(f.Substring(6,1))];
+			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(3,1))];
+			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(4,1))];
+			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(5,1))];
+			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(6,1))];
 		}
 		
 		if(air_strike_cost >= 10000000 && air_strike_cost < 100000000)
@@ -164,18 +164,18 @@ public partial class upgrade_script : MonoBehaviour
 			
 			air_strike_cost_100000000_Image.color = color_0353_0235_0_0;
 			air_strike_cost_10000000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_10000000_Image.sprite = air_strike_cost_10000000_sprite_script.sprite_img[Int32.Parse(f.Substring(0,1))];
+			air_strike_cost_10000000_Image.sprite = air_strike_cost_10000000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(0,1))];
 			air_strike_cost_1000000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img[Int32.Parse(f.Substring(1,1))];
+			air_strike_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(1,1))];
 			air_strike_cost_100000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[Int32.Parse(f.Substring(2,1))];
+			air_strike_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(2,1))];
 			air_strike_cost_10000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[Int32.Parse(f.Substring(3,1))];
+			air_strike_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(3,1))];
 			air_strike_cost_1000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(f.Substring(4,1))];
-			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(f.Substring(5,1))];
-			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(f.Substring(6,1))];
-			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(f.Substring(7,1))];
+			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(4,1))];
+			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(5,1))];
+			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(6,1))];
+			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(7,1))];
 		}
 		
 		if(air_strike_cost >= 100000000 && air_strike_cost < 1000000000)
@@ -185,20 +185,20 @@ public partial class upgrade_script : MonoBehaviour
 			air_strike_cost_comma_2.SetActive(true);	
 			
 			air_strike_cost_100000000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_100000000_Image.sprite = air_strike_cost_100000000_sprite_script.sprite_img[Int32.Parse(f.Substring(0,1))];
+			air_strike_cost_100000000_Image.sprite = air_strike_cost_100000000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(0,1))];
 			air_strike_cost_10000000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_10000000_Image.sprite = air_strike_cost_10000000_sprite_script.sprite_img[Int32.Parse(f.Substring(1,1))];
+			air_strike_cost_10000000_Image.sprite = air_strike_cost_10000000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(1,1))];
 			air_strike_cost_1000000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img[Int32.Parse(f.Substring(2,1))];
+			air_strike_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(2,1))];
 			air_strike_cost_100000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[Int32.Parse(f.Substring(3,1))];
+			air_strike_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(3,1))];
 			air_strike_cost_10000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[Int32.Parse(f.Substring(4,1))];
+			air_strike_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(4,1))];
 			air_strike_cost_1000_Image.color = color_0353_0235_0_1;
-			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(f.Substring(5,1))];
-			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(f.Substring(6,1))];
-			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(f.Substring(7,1))];
-			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(f.Substring(8,1))];
+			air_strike_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(5,1))];
+			air_strike_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(6,1))];
+			air_strike_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(7,1))];
+			air_strike_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[Int32.Parse(cost_str.Substring(8,1))];
 		}
 	}
 	

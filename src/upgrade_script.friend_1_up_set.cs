@@ -39,7 +39,7 @@ public partial class upgrade_script : MonoBehaviour
 
         int temp;
         int real_attack_part;
-        float real_attack_plane;
+        float item_damage;
         string temp_char;
 
         // Base attack grows with the square of the level: round(L*L*0.5 + L). Mathf.Round sends .5
@@ -47,11 +47,11 @@ public partial class upgrade_script : MonoBehaviour
         // round(7.5) = 8.
         real_attack_part = (int)Mathf.Round(game_manager.friend_1_level * game_manager.friend_1_level * 0.5f + game_manager.friend_1_level);
         // Each damage item level above 1 adds 0.05 to the multiplier. Item level 1 adds nothing.
-        real_attack_plane = game_manager.item_friend_1_damage + (game_manager.item_friend_1_damage_level - 1) * 0.05f;
+        item_damage = game_manager.item_friend_1_damage + (game_manager.item_friend_1_damage_level - 1) * 0.05f;
         // Each boss count adds 10% of the base part plus a flat 0.3 before the multiplier is
         // applied. For example, base 4, boss_count 2 and multiplier 1 give round(4 + 0.8 + 0.6) =
         // round(5.4) = 5.
-        temp = (int)Mathf.Round((real_attack_part + (real_attack_part * game_manager.boss_count) * 0.1f + (game_manager.boss_count) * 0.3f) * real_attack_plane);
+        temp = (int)Mathf.Round((real_attack_part + (real_attack_part * game_manager.boss_count) * 0.1f + (game_manager.boss_count) * 0.3f) * item_damage);
         // The global damage reward is applied after the first rounding, so the result is rounded
         // twice.
         temp = (int)Mathf.Round(temp * game_manager.reward_all_damage);

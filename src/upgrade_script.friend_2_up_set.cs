@@ -49,7 +49,7 @@ public partial class upgrade_script : MonoBehaviour {
 			}
 
 			string friend_2_att_str;
-			int local_reward_show;
+			int attack;
 
 			// Base attack grows with the square of the level. Mathf.Round rounds halves to even,
 			// so level 5 gives 25*0.3+5 = 12.5, which becomes 12, not 13.
@@ -59,26 +59,26 @@ public partial class upgrade_script : MonoBehaviour {
 			float local_item_friend_2_damage = game_manager.item_friend_2_damage + ((game_manager.item_friend_2_damage_level - 1) * 0.05f);
 			// Each boss_count adds 10% of base attack plus a flat 0.3. For example, att 12,
 			// boss_count 2 and multiplier 1.0 give 12 + 2.4 + 0.6 = 15.
-			local_reward_show = (int)Mathf.Round((local_friend_2_att + (local_friend_2_att * game_manager.boss_count * 0.1f) + (game_manager.boss_count * 0.3f)) * local_item_friend_2_damage);
+			attack = (int)Mathf.Round((local_friend_2_att + (local_friend_2_att * game_manager.boss_count * 0.1f) + (game_manager.boss_count * 0.3f)) * local_item_friend_2_damage);
 			// The global damage multiplier is applied after the first rounding, so the value is
 			// rounded twice.
-			local_reward_show = (int)Mathf.Round(local_reward_show * game_manager.reward_all_damage);
+			attack = (int)Mathf.Round(attack * game_manager.reward_all_damage);
 			// The attack digits are taken from this decimal string. Each character is parsed back
 			// to an int from 0 to 9 and used as an index into a ten-sprite digit array.
-			friend_2_att_str = local_reward_show.ToString ();
+			friend_2_att_str = attack.ToString ();
 			// Attack digits always fill from the 100000 slot rightward, so the leftmost digit of
 			// any length lands there. Unused slots on the right are hidden by color. The whole
 			// group shifts 10 units left per extra digit, from x 50 for one digit to x 0 for six.
-			if (local_reward_show < 10) {
+			if (attack < 10) {
 				friend_2_attack_num_set.transform.localPosition = new Vector3(50f, 92f, 0f);
 				friend_2_att_comma_1.SetActive (false);
-				friend_2_att_100000_Image.sprite = friend_2_att_100000_sprite_script.sprite_img [local_reward_show];
+				friend_2_att_100000_Image.sprite = friend_2_att_100000_sprite_script.sprite_img [attack];
 				friend_2_att_10000_Image.color = color_0; 
 				friend_2_att_1000_Image.color = color_0; 
 				friend_2_att_100_Image.color = color_0; 
 				friend_2_att_10_Image.color = color_0; 
 				friend_2_att_1_Image.color = color_0; 
-			} else if (local_reward_show >= 10 && local_reward_show < 100) {
+			} else if (attack >= 10 && attack < 100) {
 				friend_2_attack_num_set.transform.localPosition = new Vector3(40f, 92f, 0f);
 				friend_2_att_comma_1.SetActive (false);
 				friend_2_att_100000_Image.sprite = friend_2_att_100000_sprite_script.sprite_img [int.Parse (friend_2_att_str.Substring (0, 1))];
@@ -90,7 +90,7 @@ public partial class upgrade_script : MonoBehaviour {
 				friend_2_att_10_Image.color = color_1_0863_0_0; 
 				friend_2_att_1_Image.color = color_1_0863_0_0; 
 
-			} else if (local_reward_show >= 100 && local_reward_show < 1000) {
+			} else if (attack >= 100 && attack < 1000) {
 				friend_2_attack_num_set.transform.localPosition = new Vector3(30f, 92f, 0f);
 				friend_2_att_comma_1.SetActive (false);
 				friend_2_att_100000_Image.sprite = friend_2_att_100000_sprite_script.sprite_img [int.Parse (friend_2_att_str.Substring (0, 1))];
@@ -105,7 +105,7 @@ public partial class upgrade_script : MonoBehaviour {
 				friend_2_att_10_Image.color = color_1_0863_0_0; 
 				friend_2_att_1_Image.color = color_1_0863_0_0; 
 				
-			} else if (local_reward_show >= 1000 && local_reward_show < 10000) {
+			} else if (attack >= 1000 && attack < 10000) {
 				friend_2_attack_num_set.transform.localPosition = new Vector3(20f, 92f, 0f);
 				// The thousands comma appears from four digits on. Its x moves with the digit
 				// count (-1, 21, 43) because the digits are left-aligned and the comma must follow
@@ -122,7 +122,7 @@ public partial class upgrade_script : MonoBehaviour {
 				friend_2_att_10_Image.color = color_1_0863_0_0; 
 				friend_2_att_1_Image.color = color_1_0863_0_0; 
 				
-			} else if (local_reward_show >= 10000 && local_reward_show < 100000) {
+			} else if (attack >= 10000 && attack < 100000) {
 				friend_2_attack_num_set.transform.localPosition = new Vector3(10f, 92f, 0f);
 				friend_2_att_comma_1.SetActive (true);
 				friend_2_att_comma_1.transform.localPosition = new Vector3 (21f, friend_2_att_comma_1.transform.localPosition.y, 0f);
@@ -137,7 +137,7 @@ public partial class upgrade_script : MonoBehaviour {
 				friend_2_att_10_Image.sprite = friend_2_att_10_sprite_script.sprite_img [int.Parse (friend_2_att_str.Substring (4, 1))];
 				friend_2_att_1_Image.color = color_1_0863_0_0; 
 				
-			} else if (local_reward_show >= 100000) {
+			} else if (attack >= 100000) {
 				friend_2_attack_num_set.transform.localPosition = new Vector3(0f, 92f, 0f);
 				friend_2_att_comma_1.SetActive (true);
 				friend_2_att_comma_1.transform.localPosition = new Vector3 (43f, friend_2_att_comma_1.transform.localPosition.y, 0f);

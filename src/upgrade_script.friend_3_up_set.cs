@@ -43,24 +43,24 @@ public partial class upgrade_script : MonoBehaviour
                 // Two-digit levels are split from the decimal string. Only the first two
                 // characters are read, so a level of 100 or more would show just its first two
                 // digits.
-                string str = game_manager.friend_3_level.ToString();
+                string level_string = game_manager.friend_3_level.ToString();
                 friend_3_lv_1_obj.transform.localPosition = new Vector3(35.0f, -13.5f, 0.0f);
                 friend_3_lv_10_Image.color = color_1_0863_0_1;
-                friend_3_lv_10_Image.sprite = friend_3_lv_10_sprite_script.sprite_img[int.Parse(str.Substring(0, 1))];
-                friend_3_lv_1_Image.sprite = friend_3_lv_1_sprite_script.sprite_img[int.Parse(str.Substring(1, 1))];
+                friend_3_lv_10_Image.sprite = friend_3_lv_10_sprite_script.sprite_img[int.Parse(level_string.Substring(0, 1))];
+                friend_3_lv_1_Image.sprite = friend_3_lv_1_sprite_script.sprite_img[int.Parse(level_string.Substring(1, 1))];
             }
             int friend_3_att_number;
             string friend_3_att_str;
             // The base attack is level² + 10·level, rounded to an int. For example, level 5 gives
             // 25 + 50 = 75.
-            int chislitel = (int)Mathf.Round((game_manager.friend_3_level * game_manager.friend_3_level + game_manager.friend_3_level * 10));
+            int base_attack = (int)Mathf.Round((game_manager.friend_3_level * game_manager.friend_3_level + game_manager.friend_3_level * 10));
             // The item bonus adds 0.05 per item level above 1. For example, a damage of 1 at item
             // level 3 gives 1 + 2·0.05 = 1.10.
             float number_mult = game_manager.item_friend_3_damage + (game_manager.item_friend_3_damage_level - 1) * 0.05f;
             // Each boss killed adds 10% of the base plus a flat 0.3, then the item multiplier
             // applies. For example, a base of 75, 2 bosses and a multiplier of 1.10 gives (75 + 15
             // + 0.6)·1.10 ≈ 99.66, which rounds to 100.
-            friend_3_att_number = (int)Mathf.Round((chislitel + chislitel * game_manager.boss_count * 0.1f + game_manager.boss_count * 0.3f) * number_mult);
+            friend_3_att_number = (int)Mathf.Round((base_attack + base_attack * game_manager.boss_count * 0.1f + game_manager.boss_count * 0.3f) * number_mult);
             // The global damage reward applies last, with a second rounding, so the result can
             // differ by one from a single combined rounding.
             friend_3_att_number = (int)Mathf.Round(friend_3_att_number * game_manager.reward_all_damage);

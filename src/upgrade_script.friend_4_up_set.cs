@@ -38,7 +38,7 @@ public partial class upgrade_script : MonoBehaviour {
 				friend_4_lv_1_obj.transform.localPosition = new Vector3(20f, -13.5f, 0f);
 				friend_4_lv_10_Image.color = color_1_0863_0_0;
 				
-				friend_4_lv_1_Image.sprite = friend_4_lv_1_sprite_script.sprite_img[(int)game_manager.friend_4_level];
+				friend_4_lv_1_Image.sprite = friend_4_lv_1_sprite_script.sprite_img[game_manager.friend_4_level];
 			}else{
 				// Two-digit levels are split into characters. For example, level 12 gives tens "1"
 				// and ones "2". This assumes the level is below 100, because only two characters
@@ -53,12 +53,12 @@ public partial class upgrade_script : MonoBehaviour {
 			}
 			
 			//attack damage
-			string der_str;
+			string attack_string;
 			int attack_damage;
 			float friend_4_level_pow = (game_manager.friend_4_level*game_manager.friend_4_level);
 			// The base attack is 0.8*level² + 5*level, rounded. For example, level 5 gives 20 + 25
 			// = 45.
-			int friend_4_attack = (int)Mathf.Round(friend_4_level_pow*0.8f + (float)(game_manager.friend_4_level * 5));
+			int friend_4_attack = (int)Mathf.Round(friend_4_level_pow*0.8f + (game_manager.friend_4_level * 5));
 			
 			// item_damage grows by 0.05 per item level above 1. At item level 1 it is just
 			// item_friend_4_damage.
@@ -72,7 +72,7 @@ public partial class upgrade_script : MonoBehaviour {
 			// can differ by one from a single combined rounding.
 			attack_damage = (int)Mathf.Round(attack_damage * game_manager.reward_all_damage);
 
-			der_str = attack_damage.ToString();
+			attack_string = attack_damage.ToString();
 			
 			
 			// Attack digits fill from the left. The 100000 slot always holds the leading digit,
@@ -97,9 +97,9 @@ public partial class upgrade_script : MonoBehaviour {
 				friend_4_attack_num_set.transform.localPosition = new Vector3(40f, 92f, 0f);
 				friend_4_att_comma_1.SetActive(false);
 				
-				friend_4_att_100000_Image.sprite = friend_4_att_100000_sprite_script.sprite_img[int.Parse(der_str.Substring(0,1))];
+				friend_4_att_100000_Image.sprite = friend_4_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0,1))];
 				friend_4_att_10000_Image.color = color_1_0863_0_1;
-				friend_4_att_10000_Image.sprite = friend_4_att_10000_sprite_script.sprite_img[int.Parse(der_str.Substring(1,1))];
+				friend_4_att_10000_Image.sprite = friend_4_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1,1))];
 				friend_4_att_1000_Image.color = color_1_0863_0_0;
 				friend_4_att_100_Image.color = color_1_0863_0_0;
 				friend_4_att_10_Image.color = color_1_0863_0_0;
@@ -109,11 +109,11 @@ public partial class upgrade_script : MonoBehaviour {
 				friend_4_attack_num_set.transform.localPosition = new Vector3(30f, 92f, 0f);
 				friend_4_att_comma_1.SetActive(false);
 				
-				friend_4_att_100000_Image.sprite = friend_4_att_100000_sprite_script.sprite_img[int.Parse(der_str.Substring(0,1))];
+				friend_4_att_100000_Image.sprite = friend_4_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0,1))];
 				friend_4_att_10000_Image.color = color_1_0863_0_1;
-				friend_4_att_10000_Image.sprite = friend_4_att_10000_sprite_script.sprite_img[int.Parse(der_str.Substring(1,1))];
+				friend_4_att_10000_Image.sprite = friend_4_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1,1))];
 				friend_4_att_1000_Image.color = color_1_0863_0_1;
-				friend_4_att_1000_Image.sprite = friend_4_att_1000_sprite_script.sprite_img[int.Parse(der_str.Substring(2,1))];
+				friend_4_att_1000_Image.sprite = friend_4_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2,1))];
 				friend_4_att_100_Image.color = color_1_0863_0_0;
 				friend_4_att_10_Image.color = color_1_0863_0_0;
 				friend_4_att_1_Image.color = color_1_0863_0_0;
@@ -125,13 +125,13 @@ public partial class upgrade_script : MonoBehaviour {
 				// -1, 2 digits give 21, and 3 digits give 43.
 				friend_4_att_comma_1.transform.localPosition = new Vector3(-1f, friend_4_att_comma_1.transform.localPosition.y, 0f);
 				
-				friend_4_att_100000_Image.sprite = friend_4_att_100000_sprite_script.sprite_img[int.Parse(der_str.Substring(0,1))];
+				friend_4_att_100000_Image.sprite = friend_4_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0,1))];
 				friend_4_att_10000_Image.color = color_1_0863_0_1;
-				friend_4_att_10000_Image.sprite = friend_4_att_10000_sprite_script.sprite_img[int.Parse(der_str.Substring(1,1))];
+				friend_4_att_10000_Image.sprite = friend_4_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1,1))];
 				friend_4_att_1000_Image.color = color_1_0863_0_1;
-				friend_4_att_1000_Image.sprite = friend_4_att_1000_sprite_script.sprite_img[int.Parse(der_str.Substring(2,1))];
+				friend_4_att_1000_Image.sprite = friend_4_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2,1))];
 				friend_4_att_100_Image.color = color_1_0863_0_1;
-				friend_4_att_100_Image.sprite = friend_4_att_100_sprite_script.sprite_img[int.Parse(der_str.Substring(3,1))];
+				friend_4_att_100_Image.sprite = friend_4_att_100_sprite_script.sprite_img[int.Parse(attack_string.Substring(3,1))];
 				friend_4_att_10_Image.color = color_1_0863_0_0;
 				friend_4_att_1_Image.color = color_1_0863_0_0;
 			}
@@ -140,15 +140,15 @@ public partial class upgrade_script : MonoBehaviour {
 				friend_4_att_comma_1.SetActive(true);
 				friend_4_att_comma_1.transform.localPosition = new Vector3(21f, friend_4_att_comma_1.transform.localPosition.y, 0f);
 				
-				friend_4_att_100000_Image.sprite = friend_4_att_100000_sprite_script.sprite_img[int.Parse(der_str.Substring(0,1))];
+				friend_4_att_100000_Image.sprite = friend_4_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0,1))];
 				friend_4_att_10000_Image.color = color_1_0863_0_1;
-				friend_4_att_10000_Image.sprite = friend_4_att_10000_sprite_script.sprite_img[int.Parse(der_str.Substring(1,1))];
+				friend_4_att_10000_Image.sprite = friend_4_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1,1))];
 				friend_4_att_1000_Image.color = color_1_0863_0_1;
-				friend_4_att_1000_Image.sprite = friend_4_att_1000_sprite_script.sprite_img[int.Parse(der_str.Substring(2,1))];
+				friend_4_att_1000_Image.sprite = friend_4_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2,1))];
 				friend_4_att_100_Image.color = color_1_0863_0_1;
-				friend_4_att_100_Image.sprite = friend_4_att_100_sprite_script.sprite_img[int.Parse(der_str.Substring(3,1))];
+				friend_4_att_100_Image.sprite = friend_4_att_100_sprite_script.sprite_img[int.Parse(attack_string.Substring(3,1))];
 				friend_4_att_10_Image.color = color_1_0863_0_1;
-				friend_4_att_10_Image.sprite = friend_4_att_10_sprite_script.sprite_img[int.Parse(der_str.Substring(4,1))];
+				friend_4_att_10_Image.sprite = friend_4_att_10_sprite_script.sprite_img[int.Parse(attack_string.Substring(4,1))];
 				friend_4_att_1_Image.color = color_1_0863_0_0;
 			}
 			else if(attack_damage >= 100000){
@@ -156,17 +156,17 @@ public partial class upgrade_script : MonoBehaviour {
 				friend_4_att_comma_1.SetActive(true);
 				friend_4_att_comma_1.transform.localPosition = new Vector3(43f, friend_4_att_comma_1.transform.localPosition.y, 0f);
 				
-				friend_4_att_100000_Image.sprite = friend_4_att_100000_sprite_script.sprite_img[int.Parse(der_str.Substring(0,1))];
+				friend_4_att_100000_Image.sprite = friend_4_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0,1))];
 				friend_4_att_10000_Image.color = color_1_0863_0_1;
-				friend_4_att_10000_Image.sprite = friend_4_att_10000_sprite_script.sprite_img[int.Parse(der_str.Substring(1,1))];
+				friend_4_att_10000_Image.sprite = friend_4_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1,1))];
 				friend_4_att_1000_Image.color = color_1_0863_0_1;
-				friend_4_att_1000_Image.sprite = friend_4_att_1000_sprite_script.sprite_img[int.Parse(der_str.Substring(2,1))];
+				friend_4_att_1000_Image.sprite = friend_4_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2,1))];
 				friend_4_att_100_Image.color = color_1_0863_0_1;
-				friend_4_att_100_Image.sprite = friend_4_att_100_sprite_script.sprite_img[int.Parse(der_str.Substring(3,1))];
+				friend_4_att_100_Image.sprite = friend_4_att_100_sprite_script.sprite_img[int.Parse(attack_string.Substring(3,1))];
 				friend_4_att_10_Image.color = color_1_0863_0_1;
-				friend_4_att_10_Image.sprite = friend_4_att_10_sprite_script.sprite_img[int.Parse(der_str.Substring(4,1))];
+				friend_4_att_10_Image.sprite = friend_4_att_10_sprite_script.sprite_img[int.Parse(attack_string.Substring(4,1))];
 				friend_4_att_1_Image.color = color_1_0863_0_1;
-				friend_4_att_1_Image.sprite = friend_4_att_1_sprite_script.sprite_img[int.Parse(der_str.Substring(5,1))];
+				friend_4_att_1_Image.sprite = friend_4_att_1_sprite_script.sprite_img[int.Parse(attack_string.Substring(5,1))];
 			}
 			
 			

@@ -38,72 +38,72 @@ public partial class upgrade_script : MonoBehaviour
             {
                 // From 10 up, the first and second characters of the level string give the tens
                 // and units digits. Only two characters are read.
-                string text = game_manager.friend_6_level.ToString();
+                string level_string = game_manager.friend_6_level.ToString();
                 friend_6_lv_1_obj.transform.localPosition = new Vector3(35, -13.5f, 0);
                 friend_6_lv_10_Image.color = color_1_0863_0_1;
-                friend_6_lv_10_Image.sprite = friend_6_lv_10_sprite_script.sprite_img[int.Parse(text.Substring(0, 1))];
-                friend_6_lv_1_Image.sprite = friend_6_lv_1_sprite_script.sprite_img[int.Parse(text.Substring(1, 1))];
+                friend_6_lv_10_Image.sprite = friend_6_lv_10_sprite_script.sprite_img[int.Parse(level_string.Substring(0, 1))];
+                friend_6_lv_1_Image.sprite = friend_6_lv_1_sprite_script.sprite_img[int.Parse(level_string.Substring(1, 1))];
             }
-            string text2;
-            int num;
+            string attack_string;
+            int attack;
             // This is the base attack from level: level squared times 0.3, plus level, then
             // rounded. At level 10 it is 100 * 0.3 + 10 = 40. At level 5 it is 12.5, which
             // Mathf.Round takes to the even value 12.
-            int num2 = (int)Mathf.Round((float)(game_manager.friend_6_level * game_manager.friend_6_level) * 0.3f + (float)game_manager.friend_6_level);
+            int base_attack = (int)Mathf.Round(game_manager.friend_6_level * game_manager.friend_6_level * 0.3f + game_manager.friend_6_level);
             // The item multiplier adds 0.05 for each item level above 1. Item level 1 adds
             // nothing, and item level 3 adds 0.1 to item_friend_6_damage.
-            float num3 = game_manager.item_friend_6_damage + (float)(game_manager.item_friend_6_damage_level - 1) * 0.05f;
+            float item_damage = game_manager.item_friend_6_damage + (game_manager.item_friend_6_damage_level - 1) * 0.05f;
             // Each boss_count adds 10% of the base attack plus a flat 0.3, and the sum is scaled
             // by the item multiplier. With base 40, boss_count 2 and multiplier 1, this is 40 + 8
             // + 0.6 = 48.6, which rounds to 49.
-            num = (int)Mathf.Round((float)(num2 + num2 * game_manager.boss_count * 0.1f + game_manager.boss_count * 0.3f) * num3);
+            attack = (int)Mathf.Round((base_attack + base_attack * game_manager.boss_count * 0.1f + game_manager.boss_count * 0.3f) * item_damage);
             // The global damage reward is applied after the first rounding, so the value is
             // rounded twice.
-            num = (int)Mathf.Round((float)num * game_manager.reward_all_damage);
-            text2 = num.ToString();
+            attack = (int)Mathf.Round(attack * game_manager.reward_all_damage);
+            attack_string = attack.ToString();
             // The attack is drawn left-aligned. Its leading digit always goes in the _100000 image
             // and the following digits fill the slots to its right. Each extra digit moves the
             // whole set 10 units left, so the number stays centered. Slots beyond the digit count
             // get color_1_0863_0_0.
-            if (num < 10)
+            if (attack < 10)
             {
                 friend_6_attack_num_set.transform.localPosition = new Vector3(50, 92, 0);
                 friend_6_att_comma_1.SetActive(false);
-                // With a single digit, num itself is the sprite index, so no string slicing is
+                // With a single digit, attack itself is the sprite index, so no string slicing is
                 // needed here.
-                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[num];
+                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[attack];
                 friend_6_att_10000_Image.color = color_1_0863_0_0;
                 friend_6_att_1000_Image.color = color_1_0863_0_0;
                 friend_6_att_100_Image.color = color_1_0863_0_0;
                 friend_6_att_10_Image.color = color_1_0863_0_0;
                 friend_6_att_1_Image.color = color_1_0863_0_0;
             }
-            else if (num >= 10 && num < 100)
+            else if (attack >= 10 && attack < 100)
             {
                 friend_6_attack_num_set.transform.localPosition = new Vector3(40, 92, 0);
                 friend_6_att_comma_1.SetActive(false);
-                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[int.Parse(text2.Substring(0, 1))];
+                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0, 1))];
                 friend_6_att_10000_Image.color = color_1_0863_0_1;
-                friend_6_att_10000_Image.sprite = friend_6_att_10000_sprite_script.sprite_img[int.Parse(text2.Substring(1, 1))];
+                friend_6_att_10000_Image.sprite = friend_6_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1, 1))];
                 friend_6_att_1000_Image.color = color_1_0863_0_0;
                 friend_6_att_100_Image.color = color_1_0863_0_0;
                 friend_6_att_10_Image.color = color_1_0863_0_0;
                 friend_6_att_1_Image.color = color_1_0863_0_0;
             }
-            else if (num >= 100 && num < 1000)
+            else if (attack >= 100 && attack < 1000)
             {
                 friend_6_attack_num_set.transform.localPosition = new Vector3(30, 92, 0);
                 friend_6_att_comma_1.SetActive(false);
-                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[int.Parse(text2.Substring(0, 1))];
+                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0, 1))];
                 friend_6_att_10000_Image.color = color_1_0863_0_1;
-                friend_6_att_10000_Image.sprite = friend_6_att_10000_sprite_script.sprite_img[int.Parse(text2.Substring(1, 1))];
+                friend_6_att_10000_Image.sprite = friend_6_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1, 1))];
                 friend_6_att_1000_Image.color = color_1_0863_0_1;
-                friend_6_att_1000_Image.sprite = friend_6_att_1000_sprite_script.sprite_img[int.Parse(text2.Substring(2, 1))];
+                friend_6_att_1000_Image.sprite = friend_6_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2, 1))];
                 friend_6_att_100_Image.color = color_1_0863_0_0;
                 friend_6_att_10_Image.color = color_1_0863_0_0;
                 friend_6_att_1_Image.color = color_1_0863_0_0;
             }
-            else if (num >= 1000 && num < 10000)
+            else if (attack >= 1000 && attack < 10000)
             {
                 friend_6_attack_num_set.transform.localPosition = new Vector3(20, 92, 0);
                 // From four digits up, a thousands comma appears. It moves right by 22 units for
@@ -111,48 +111,48 @@ public partial class upgrade_script : MonoBehaviour
                 // 21 for 5, and 43 for 6.
                 friend_6_att_comma_1.SetActive(true);
                 friend_6_att_comma_1.transform.localPosition = new Vector3(-1, friend_6_att_comma_1.transform.localPosition.y, 0);
-                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[int.Parse(text2.Substring(0, 1))];
+                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0, 1))];
                 friend_6_att_10000_Image.color = color_1_0863_0_1;
-                friend_6_att_10000_Image.sprite = friend_6_att_10000_sprite_script.sprite_img[int.Parse(text2.Substring(1, 1))];
+                friend_6_att_10000_Image.sprite = friend_6_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1, 1))];
                 friend_6_att_1000_Image.color = color_1_0863_0_1;
-                friend_6_att_1000_Image.sprite = friend_6_att_1000_sprite_script.sprite_img[int.Parse(text2.Substring(2, 1))];
+                friend_6_att_1000_Image.sprite = friend_6_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2, 1))];
                 friend_6_att_100_Image.color = color_1_0863_0_1;
-                friend_6_att_100_Image.sprite = friend_6_att_100_sprite_script.sprite_img[int.Parse(text2.Substring(3, 1))];
+                friend_6_att_100_Image.sprite = friend_6_att_100_sprite_script.sprite_img[int.Parse(attack_string.Substring(3, 1))];
                 friend_6_att_10_Image.color = color_1_0863_0_0;
                 friend_6_att_1_Image.color = color_1_0863_0_0;
             }
-            else if (num >= 10000 && num < 100000)
+            else if (attack >= 10000 && attack < 100000)
             {
                 friend_6_attack_num_set.transform.localPosition = new Vector3(10, 92, 0);
                 friend_6_att_comma_1.SetActive(true);
                 friend_6_att_comma_1.transform.localPosition = new Vector3(21, friend_6_att_comma_1.transform.localPosition.y, 0);
-                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[int.Parse(text2.Substring(0, 1))];
+                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0, 1))];
                 friend_6_att_10000_Image.color = color_1_0863_0_1;
-                friend_6_att_10000_Image.sprite = friend_6_att_10000_sprite_script.sprite_img[int.Parse(text2.Substring(1, 1))];
+                friend_6_att_10000_Image.sprite = friend_6_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1, 1))];
                 friend_6_att_1000_Image.color = color_1_0863_0_1;
-                friend_6_att_1000_Image.sprite = friend_6_att_1000_sprite_script.sprite_img[int.Parse(text2.Substring(2, 1))];
+                friend_6_att_1000_Image.sprite = friend_6_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2, 1))];
                 friend_6_att_100_Image.color = color_1_0863_0_1;
-                friend_6_att_100_Image.sprite = friend_6_att_100_sprite_script.sprite_img[int.Parse(text2.Substring(3, 1))];
+                friend_6_att_100_Image.sprite = friend_6_att_100_sprite_script.sprite_img[int.Parse(attack_string.Substring(3, 1))];
                 friend_6_att_10_Image.color = color_1_0863_0_1;
-                friend_6_att_10_Image.sprite = friend_6_att_10_sprite_script.sprite_img[int.Parse(text2.Substring(4, 1))];
+                friend_6_att_10_Image.sprite = friend_6_att_10_sprite_script.sprite_img[int.Parse(attack_string.Substring(4, 1))];
                 friend_6_att_1_Image.color = color_1_0863_0_0;
             }
-            else if (num >= 100000)
+            else if (attack >= 100000)
             {
                 friend_6_attack_num_set.transform.localPosition = new Vector3(0, 92, 0);
                 friend_6_att_comma_1.SetActive(true);
                 friend_6_att_comma_1.transform.localPosition = new Vector3(43, friend_6_att_comma_1.transform.localPosition.y, 0);
-                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[int.Parse(text2.Substring(0, 1))];
+                friend_6_att_100000_Image.sprite = friend_6_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0, 1))];
                 friend_6_att_10000_Image.color = color_1_0863_0_1;
-                friend_6_att_10000_Image.sprite = friend_6_att_10000_sprite_script.sprite_img[int.Parse(text2.Substring(1, 1))];
+                friend_6_att_10000_Image.sprite = friend_6_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1, 1))];
                 friend_6_att_1000_Image.color = color_1_0863_0_1;
-                friend_6_att_1000_Image.sprite = friend_6_att_1000_sprite_script.sprite_img[int.Parse(text2.Substring(2, 1))];
+                friend_6_att_1000_Image.sprite = friend_6_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2, 1))];
                 friend_6_att_100_Image.color = color_1_0863_0_1;
-                friend_6_att_100_Image.sprite = friend_6_att_100_sprite_script.sprite_img[int.Parse(text2.Substring(3, 1))];
+                friend_6_att_100_Image.sprite = friend_6_att_100_sprite_script.sprite_img[int.Parse(attack_string.Substring(3, 1))];
                 friend_6_att_10_Image.color = color_1_0863_0_1;
-                friend_6_att_10_Image.sprite = friend_6_att_10_sprite_script.sprite_img[int.Parse(text2.Substring(4, 1))];
+                friend_6_att_10_Image.sprite = friend_6_att_10_sprite_script.sprite_img[int.Parse(attack_string.Substring(4, 1))];
                 friend_6_att_1_Image.color = color_1_0863_0_1;
-                friend_6_att_1_Image.sprite = friend_6_att_1_sprite_script.sprite_img[int.Parse(text2.Substring(5, 1))];
+                friend_6_att_1_Image.sprite = friend_6_att_1_sprite_script.sprite_img[int.Parse(attack_string.Substring(5, 1))];
             }
             // Upgrade cost is shown only below game_max_level. At or above that level the entry
             // switches to the max marker.
@@ -164,8 +164,8 @@ public partial class upgrade_script : MonoBehaviour
                 friend_6_up_cost = game_manager.friend_6_level * game_manager.friend_6_level * game_manager.friend_6_level * game_manager.friend_6_level * 5 + game_manager.friend_6_level * game_manager.friend_6_level * 150 + 345;
                 // reward_up_cost_down scales the cost after the polynomial, and the result is
                 // rounded to a whole number.
-                friend_6_up_cost = (int)Mathf.Round((float)friend_6_up_cost * game_manager.reward_up_cost_down);
-                string text3 = friend_6_up_cost.ToString();
+                friend_6_up_cost = (int)Mathf.Round(friend_6_up_cost * game_manager.reward_up_cost_down);
+                string cost_string = friend_6_up_cost.ToString();
                 // The cost is drawn right-aligned. The last digit always goes in the _1 image, and
                 // higher slots are filled only as the digit count grows. The icon moves 20 units
                 // left for each extra digit, but 32 units between five and six digits.
@@ -180,9 +180,9 @@ public partial class upgrade_script : MonoBehaviour
                     friend_6_cost_100000_Image.color = color_1_0863_0_0;
                     friend_6_cost_10000_Image.color = color_1_0863_0_0;
                     friend_6_cost_1000_Image.color = color_1_0863_0_0;
-                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(text3.Substring(0, 1))];
-                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(text3.Substring(1, 1))];
-                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(text3.Substring(2, 1))];
+                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
+                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
+                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
                 }
                 else if (friend_6_up_cost >= 1000 && friend_6_up_cost < 10000)
                 {
@@ -196,10 +196,10 @@ public partial class upgrade_script : MonoBehaviour
                     friend_6_cost_100000_Image.color = color_1_0863_0_0;
                     friend_6_cost_10000_Image.color = color_1_0863_0_0;
                     friend_6_cost_1000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_1000_Image.sprite = friend_6_cost_1000_sprite_script.sprite_img[int.Parse(text3.Substring(0, 1))];
-                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(text3.Substring(1, 1))];
-                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(text3.Substring(2, 1))];
-                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(text3.Substring(3, 1))];
+                    friend_6_cost_1000_Image.sprite = friend_6_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
+                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
+                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
+                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
                 }
                 else if (friend_6_up_cost >= 10000 && friend_6_up_cost < 100000)
                 {
@@ -211,12 +211,12 @@ public partial class upgrade_script : MonoBehaviour
                     friend_6_cost_1000000_Image.color = color_1_0863_0_0;
                     friend_6_cost_100000_Image.color = color_1_0863_0_0;
                     friend_6_cost_10000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_10000_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(text3.Substring(0, 1))];
+                    friend_6_cost_10000_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
                     friend_6_cost_1000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_1000_Image.sprite = friend_6_cost_1000_sprite_script.sprite_img[int.Parse(text3.Substring(1, 1))];
-                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(text3.Substring(2, 1))];
-                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(text3.Substring(3, 1))];
-                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(text3.Substring(4, 1))];
+                    friend_6_cost_1000_Image.sprite = friend_6_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
+                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
+                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
+                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(4, 1))];
                 }
                 else if (friend_6_up_cost >= 100000 && friend_6_up_cost < 1000000)
                 {
@@ -227,14 +227,14 @@ public partial class upgrade_script : MonoBehaviour
                     friend_6_cost_10000000_Image.color = color_1_0863_0_0;
                     friend_6_cost_1000000_Image.color = color_1_0863_0_0;
                     friend_6_cost_100000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[int.Parse(text3.Substring(0, 1))];
+                    friend_6_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
                     friend_6_cost_10000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[int.Parse(text3.Substring(1, 1))];
+                    friend_6_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
                     friend_6_cost_1000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_1000_Image.sprite = friend_6_cost_1000_sprite_script.sprite_img[int.Parse(text3.Substring(2, 1))];
-                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(text3.Substring(3, 1))];
-                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(text3.Substring(4, 1))];
-                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(text3.Substring(5, 1))];
+                    friend_6_cost_1000_Image.sprite = friend_6_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
+                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
+                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(4, 1))];
+                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(5, 1))];
                 }
                 else if (friend_6_up_cost >= 1000000 && friend_6_up_cost < 10000000)
                 {
@@ -245,16 +245,16 @@ public partial class upgrade_script : MonoBehaviour
                     friend_6_cost_100000000_Image.color = color_1_0863_0_0;
                     friend_6_cost_10000000_Image.color = color_1_0863_0_0;
                     friend_6_cost_1000000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img[int.Parse(text3.Substring(0, 1))];
+                    friend_6_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
                     friend_6_cost_100000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[int.Parse(text3.Substring(1, 1))];
+                    friend_6_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
                     friend_6_cost_10000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[int.Parse(text3.Substring(2, 1))];
+                    friend_6_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
                     friend_6_cost_1000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[int.Parse(text3.Substring(3, 1))];
-                    friend_6_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[int.Parse(text3.Substring(4, 1))];
-                    friend_6_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[int.Parse(text3.Substring(5, 1))];
-                    friend_6_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[int.Parse(text3.Substring(6, 1))];
+                    friend_6_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
+                    friend_6_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(4, 1))];
+                    friend_6_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(5, 1))];
+                    friend_6_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(6, 1))];
                 }
                 else if (friend_6_up_cost >= 10000000 && friend_6_up_cost < 100000000)
                 {
@@ -263,18 +263,18 @@ public partial class upgrade_script : MonoBehaviour
                     friend_6_cost_comma_2.SetActive(true);
                     friend_6_cost_100000000_Image.color = color_1_0863_0_0;
                     friend_6_cost_10000000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_10000000_Image.sprite = friend_6_cost_10000000_sprite_script.sprite_img[int.Parse(text3.Substring(0, 1))];
+                    friend_6_cost_10000000_Image.sprite = friend_6_cost_10000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
                     friend_6_cost_1000000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_1000000_Image.sprite = friend_6_cost_1000000_sprite_script.sprite_img[int.Parse(text3.Substring(1, 1))];
+                    friend_6_cost_1000000_Image.sprite = friend_6_cost_1000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
                     friend_6_cost_100000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_100000_Image.sprite = friend_6_cost_100000_sprite_script.sprite_img[int.Parse(text3.Substring(2, 1))];
+                    friend_6_cost_100000_Image.sprite = friend_6_cost_100000_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
                     friend_6_cost_10000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_10000_Image.sprite = friend_6_cost_10000_sprite_script.sprite_img[int.Parse(text3.Substring(3, 1))];
+                    friend_6_cost_10000_Image.sprite = friend_6_cost_10000_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
                     friend_6_cost_1000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_1000_Image.sprite = friend_6_cost_1000_sprite_script.sprite_img[int.Parse(text3.Substring(4, 1))];
-                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(text3.Substring(5, 1))];
-                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(text3.Substring(6, 1))];
-                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(text3.Substring(7, 1))];
+                    friend_6_cost_1000_Image.sprite = friend_6_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(4, 1))];
+                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(5, 1))];
+                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(6, 1))];
+                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(7, 1))];
                 }
                 else if (friend_6_up_cost >= 100000000 && friend_6_up_cost < 1000000000)
                 {
@@ -282,20 +282,20 @@ public partial class upgrade_script : MonoBehaviour
                     friend_6_cost_comma_1.SetActive(true);
                     friend_6_cost_comma_2.SetActive(true);
                     friend_6_cost_100000000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_100000000_Image.sprite = friend_6_cost_100000000_sprite_script.sprite_img[int.Parse(text3.Substring(0, 1))];
+                    friend_6_cost_100000000_Image.sprite = friend_6_cost_100000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
                     friend_6_cost_10000000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_10000000_Image.sprite = friend_6_cost_10000000_sprite_script.sprite_img[int.Parse(text3.Substring(1, 1))];
+                    friend_6_cost_10000000_Image.sprite = friend_6_cost_10000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
                     friend_6_cost_1000000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_1000000_Image.sprite = friend_6_cost_1000000_sprite_script.sprite_img[int.Parse(text3.Substring(2, 1))];
+                    friend_6_cost_1000000_Image.sprite = friend_6_cost_1000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
                     friend_6_cost_100000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_100000_Image.sprite = friend_6_cost_100000_sprite_script.sprite_img[int.Parse(text3.Substring(3, 1))];
+                    friend_6_cost_100000_Image.sprite = friend_6_cost_100000_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
                     friend_6_cost_10000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_10000_Image.sprite = friend_6_cost_10000_sprite_script.sprite_img[int.Parse(text3.Substring(4, 1))];
+                    friend_6_cost_10000_Image.sprite = friend_6_cost_10000_sprite_script.sprite_img[int.Parse(cost_string.Substring(4, 1))];
                     friend_6_cost_1000_Image.color = color_1_0863_0_1;
-                    friend_6_cost_1000_Image.sprite = friend_6_cost_1000_sprite_script.sprite_img[int.Parse(text3.Substring(5, 1))];
-                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(text3.Substring(6, 1))];
-                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(text3.Substring(7, 1))];
-                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(text3.Substring(8, 1))];
+                    friend_6_cost_1000_Image.sprite = friend_6_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(5, 1))];
+                    friend_6_cost_100_Image.sprite = friend_6_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(6, 1))];
+                    friend_6_cost_10_Image.sprite = friend_6_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(7, 1))];
+                    friend_6_cost_1_Image.sprite = friend_6_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(8, 1))];
                 }
             }
             else

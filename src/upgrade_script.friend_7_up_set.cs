@@ -35,11 +35,11 @@ public partial class upgrade_script : MonoBehaviour {
 			} else {
 				// Only the first two characters are read, so this branch assumes a level from 10
 				// to 99.
-				string name_level = game_manager.friend_7_level.ToString ();
+				string level_string = game_manager.friend_7_level.ToString ();
 				friend_7_lv_1_obj.transform.localPosition = new Vector3 (35, -13.5f, 0);
 				friend_7_lv_10_Image.color = color_1_0863_0_1;
-				friend_7_lv_10_Image.sprite = friend_7_lv_10_sprite_script.sprite_img[int.Parse (name_level.Substring (0, 1))];//0~9
-				friend_7_lv_1_Image.sprite = friend_7_lv_1_sprite_script.sprite_img[int.Parse (name_level.Substring (1, 1))];//0~9
+				friend_7_lv_10_Image.sprite = friend_7_lv_10_sprite_script.sprite_img[int.Parse (level_string.Substring (0, 1))];//0~9
+				friend_7_lv_1_Image.sprite = friend_7_lv_1_sprite_script.sprite_img[int.Parse (level_string.Substring (1, 1))];//0~9
 			}
 			int friend_7_attack;
 			// Base attack is level² × 0.4 + 0.2, rounded. For example, level 5 gives 10.2, which
@@ -55,7 +55,7 @@ public partial class upgrade_script : MonoBehaviour {
 			// and later digits fill the slots to its right, so the slot names do not match place
 			// value. Unused right-hand slots are hidden, and the whole group shifts 10 units right
 			// per missing digit to stay centred.
-			string name_attack = friend_7_attack.ToString ();
+			string attack_string = friend_7_attack.ToString ();
 			// These branches expect a non-negative attack. The last branch reads six digits, so
 			// only the first six are shown.
 			if (friend_7_attack < 10) {
@@ -70,9 +70,9 @@ public partial class upgrade_script : MonoBehaviour {
 			} else if (friend_7_attack >= 10 && friend_7_attack < 100) {
 				friend_7_attack_num_set.transform.localPosition = new Vector3 (40, 92, 0);
 				friend_7_att_comma_1.SetActive(false);
-				friend_7_att_100000_Image.sprite = friend_7_att_100000_sprite_script.sprite_img[int.Parse (name_attack.Substring (0, 1))];//0~9
+				friend_7_att_100000_Image.sprite = friend_7_att_100000_sprite_script.sprite_img[int.Parse (attack_string.Substring (0, 1))];//0~9
 				friend_7_att_10000_Image.color = color_1_0863_0_1;
-				friend_7_att_10000_Image.sprite = friend_7_att_10000_sprite_script.sprite_img[int.Parse (name_attack.Substring (1, 1))];//0~9
+				friend_7_att_10000_Image.sprite = friend_7_att_10000_sprite_script.sprite_img[int.Parse (attack_string.Substring (1, 1))];//0~9
 				friend_7_att_1000_Image.color = color_1_0863_0_0;
 				friend_7_att_100_Image.color = color_1_0863_0_0;
 				friend_7_att_10_Image.color = color_1_0863_0_0;
@@ -80,11 +80,11 @@ public partial class upgrade_script : MonoBehaviour {
 			} else if (friend_7_attack >= 100 && friend_7_attack  < 1000) {
 				friend_7_attack_num_set.transform.localPosition = new Vector3 (30, 92, 0);
 				friend_7_att_comma_1.SetActive(false);
-				friend_7_att_100000_Image.sprite = friend_7_att_100000_sprite_script.sprite_img[int.Parse (name_attack.Substring (0, 1))];//0~9
+				friend_7_att_100000_Image.sprite = friend_7_att_100000_sprite_script.sprite_img[int.Parse (attack_string.Substring (0, 1))];//0~9
 				friend_7_att_10000_Image.color = color_1_0863_0_1;
-				friend_7_att_10000_Image.sprite = friend_7_att_10000_sprite_script.sprite_img[int.Parse (name_attack.Substring (1, 1))];//0~9
+				friend_7_att_10000_Image.sprite = friend_7_att_10000_sprite_script.sprite_img[int.Parse (attack_string.Substring (1, 1))];//0~9
 				friend_7_att_1000_Image.color = color_1_0863_0_1;
-				friend_7_att_1000_Image.sprite = friend_7_att_1000_sprite_script.sprite_img[int.Parse (name_attack.Substring (2, 1))];//0~9
+				friend_7_att_1000_Image.sprite = friend_7_att_1000_sprite_script.sprite_img[int.Parse (attack_string.Substring (2, 1))];//0~9
 				friend_7_att_100_Image.color = color_1_0863_0_0;
 				friend_7_att_10_Image.color = color_1_0863_0_0;
 				friend_7_att_1_Image.color = color_1_0863_0_0;
@@ -94,44 +94,44 @@ public partial class upgrade_script : MonoBehaviour {
 				// The thousands separator's x position depends on how many digits lie in front of
 				// it: -1 for four digits, 21 for five and 43 for six.
 				friend_7_att_comma_1.transform.localPosition = new Vector3 (-1, friend_7_att_comma_1.transform.localPosition.y, 0);
-				friend_7_att_100000_Image.sprite = friend_7_att_100000_sprite_script.sprite_img[int.Parse (name_attack.Substring (0, 1))];//0~9
+				friend_7_att_100000_Image.sprite = friend_7_att_100000_sprite_script.sprite_img[int.Parse (attack_string.Substring (0, 1))];//0~9
 				friend_7_att_10000_Image.color = color_1_0863_0_1;
-				friend_7_att_10000_Image.sprite = friend_7_att_10000_sprite_script.sprite_img[int.Parse (name_attack.Substring (1, 1))];//0~9
+				friend_7_att_10000_Image.sprite = friend_7_att_10000_sprite_script.sprite_img[int.Parse (attack_string.Substring (1, 1))];//0~9
 				friend_7_att_1000_Image.color = color_1_0863_0_1;
-				friend_7_att_1000_Image.sprite = friend_7_att_1000_sprite_script.sprite_img[int.Parse (name_attack.Substring (2, 1))];//0~9
+				friend_7_att_1000_Image.sprite = friend_7_att_1000_sprite_script.sprite_img[int.Parse (attack_string.Substring (2, 1))];//0~9
 				friend_7_att_100_Image.color = color_1_0863_0_1;
-				friend_7_att_100_Image.sprite = friend_7_att_100_sprite_script.sprite_img[int.Parse (name_attack.Substring (3, 1))];//0~9
+				friend_7_att_100_Image.sprite = friend_7_att_100_sprite_script.sprite_img[int.Parse (attack_string.Substring (3, 1))];//0~9
 				friend_7_att_10_Image.color = color_1_0863_0_0;
 				friend_7_att_1_Image.color = color_1_0863_0_0;
 			} else if (friend_7_attack >= 10000 && friend_7_attack < 100000) {
 				friend_7_attack_num_set.transform.localPosition = new Vector3 (10, 92, 0);
 				friend_7_att_comma_1.SetActive(true);
 				friend_7_att_comma_1.transform.localPosition = new Vector3 (21, friend_7_att_comma_1.transform.localPosition.y, 0);
-				friend_7_att_100000_Image.sprite = friend_7_att_100000_sprite_script.sprite_img[int.Parse (name_attack.Substring (0, 1))];//0~9
+				friend_7_att_100000_Image.sprite = friend_7_att_100000_sprite_script.sprite_img[int.Parse (attack_string.Substring (0, 1))];//0~9
 				friend_7_att_10000_Image.color = color_1_0863_0_1;
-				friend_7_att_10000_Image.sprite = friend_7_att_10000_sprite_script.sprite_img[int.Parse (name_attack.Substring (1, 1))];//0~9
+				friend_7_att_10000_Image.sprite = friend_7_att_10000_sprite_script.sprite_img[int.Parse (attack_string.Substring (1, 1))];//0~9
 				friend_7_att_1000_Image.color = color_1_0863_0_1;
-				friend_7_att_1000_Image.sprite = friend_7_att_1000_sprite_script.sprite_img[int.Parse (name_attack.Substring (2, 1))];//0~9
+				friend_7_att_1000_Image.sprite = friend_7_att_1000_sprite_script.sprite_img[int.Parse (attack_string.Substring (2, 1))];//0~9
 				friend_7_att_100_Image.color = color_1_0863_0_1;
-				friend_7_att_100_Image.sprite = friend_7_att_100_sprite_script.sprite_img[int.Parse (name_attack.Substring (3, 1))];//0~9
+				friend_7_att_100_Image.sprite = friend_7_att_100_sprite_script.sprite_img[int.Parse (attack_string.Substring (3, 1))];//0~9
 				friend_7_att_10_Image.color = color_1_0863_0_1;
-				friend_7_att_10_Image.sprite = friend_7_att_10_sprite_script.sprite_img[int.Parse (name_attack.Substring (4, 1))];//0~9
+				friend_7_att_10_Image.sprite = friend_7_att_10_sprite_script.sprite_img[int.Parse (attack_string.Substring (4, 1))];//0~9
 				friend_7_att_1_Image.color = color_1_0863_0_0;
 			} else if (friend_7_attack >= 100000) {
 				friend_7_attack_num_set.transform.localPosition = new Vector3 (0, 92, 0);
 				friend_7_att_comma_1.SetActive(true);
 				friend_7_att_comma_1.transform.localPosition = new Vector3 (43, friend_7_att_comma_1.transform.localPosition.y, 0);
-				friend_7_att_100000_Image.sprite = friend_7_att_100000_sprite_script.sprite_img[int.Parse (name_attack.Substring (0, 1))];//0~9
+				friend_7_att_100000_Image.sprite = friend_7_att_100000_sprite_script.sprite_img[int.Parse (attack_string.Substring (0, 1))];//0~9
 				friend_7_att_10000_Image.color = color_1_0863_0_1;
-				friend_7_att_10000_Image.sprite = friend_7_att_10000_sprite_script.sprite_img[int.Parse (name_attack.Substring (1, 1))];//0~9
+				friend_7_att_10000_Image.sprite = friend_7_att_10000_sprite_script.sprite_img[int.Parse (attack_string.Substring (1, 1))];//0~9
 				friend_7_att_1000_Image.color = color_1_0863_0_1;
-				friend_7_att_1000_Image.sprite = friend_7_att_1000_sprite_script.sprite_img[int.Parse (name_attack.Substring (2, 1))];//0~9
+				friend_7_att_1000_Image.sprite = friend_7_att_1000_sprite_script.sprite_img[int.Parse (attack_string.Substring (2, 1))];//0~9
 				friend_7_att_100_Image.color = color_1_0863_0_1;
-				friend_7_att_100_Image.sprite = friend_7_att_100_sprite_script.sprite_img[int.Parse (name_attack.Substring (3, 1))];//0~9
+				friend_7_att_100_Image.sprite = friend_7_att_100_sprite_script.sprite_img[int.Parse (attack_string.Substring (3, 1))];//0~9
 				friend_7_att_10_Image.color = color_1_0863_0_1;
-				friend_7_att_10_Image.sprite = friend_7_att_10_sprite_script.sprite_img[int.Parse (name_attack.Substring (4, 1))];//0~9
+				friend_7_att_10_Image.sprite = friend_7_att_10_sprite_script.sprite_img[int.Parse (attack_string.Substring (4, 1))];//0~9
 				friend_7_att_1_Image.color = color_1_0863_0_1;
-				friend_7_att_1_Image.sprite = friend_7_att_1_sprite_script.sprite_img[int.Parse (name_attack.Substring (5, 1))];//0~9
+				friend_7_att_1_Image.sprite = friend_7_att_1_sprite_script.sprite_img[int.Parse (attack_string.Substring (5, 1))];//0~9
 			}
 			// A cost is shown only below game_max_level. Otherwise the card switches to the max
 			// mark.
@@ -145,7 +145,7 @@ public partial class upgrade_script : MonoBehaviour {
 				// digits and are never hidden here, so every branch assumes a cost of at least 100
 				// and reads at least three characters. Higher slots are shown only as the digit
 				// count needs them.
-				string name = friend_7_up_cost.ToString ();
+				string cost_string = friend_7_up_cost.ToString ();
 				// The coin icon moves 20 units left per extra digit, with a larger step where a
 				// separator is added. A second separator appears from seven digits.
 				if (friend_7_up_cost < 1000) {
@@ -158,9 +158,9 @@ public partial class upgrade_script : MonoBehaviour {
 						friend_7_cost_100000_Image.color = color_1_0863_0_0;
 						friend_7_cost_10000_Image.color = color_1_0863_0_0;
 						friend_7_cost_1000_Image.color = color_1_0863_0_0;
-						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (name.Substring (0, 1))];
-						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (name.Substring (1, 1))];
-						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (name.Substring (2, 1))];
+						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (cost_string.Substring (0, 1))];
+						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (cost_string.Substring (1, 1))];
+						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (cost_string.Substring (2, 1))];
 				} else if (friend_7_up_cost >= 1000 && friend_7_up_cost < 10000) {
 						friend_7_cost_icon.transform.localPosition = new Vector3 (36, -154, 0);
 						friend_7_cost_comma_1.SetActive(true);
@@ -171,10 +171,10 @@ public partial class upgrade_script : MonoBehaviour {
 						friend_7_cost_100000_Image.color = color_1_0863_0_0;
 						friend_7_cost_10000_Image.color = color_1_0863_0_0;
 						friend_7_cost_1000_Image.color = color_1_0863_0_1;
-						friend_7_cost_1000_Image.sprite = friend_7_cost_1000_sprite_script.sprite_img [int.Parse (name.Substring (0, 1))];
-						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (name.Substring (1, 1))];
-						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (name.Substring (2, 1))];
-						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (name.Substring (3, 1))];
+						friend_7_cost_1000_Image.sprite = friend_7_cost_1000_sprite_script.sprite_img [int.Parse (cost_string.Substring (0, 1))];
+						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (cost_string.Substring (1, 1))];
+						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (cost_string.Substring (2, 1))];
+						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (cost_string.Substring (3, 1))];
 				} else if (friend_7_up_cost >= 10000 && friend_7_up_cost < 100000) {
 						friend_7_cost_icon.transform.localPosition = new Vector3 (16, -154, 0);
 						friend_7_cost_comma_1.SetActive(true);
@@ -184,12 +184,12 @@ public partial class upgrade_script : MonoBehaviour {
 						friend_7_cost_1000000_Image.color = color_1_0863_0_0;
 						friend_7_cost_100000_Image.color = color_1_0863_0_0;
 						friend_7_cost_10000_Image.color = color_1_0863_0_1;
-						friend_7_cost_10000_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (name.Substring (0, 1))];
+						friend_7_cost_10000_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (cost_string.Substring (0, 1))];
 						friend_7_cost_1000_Image.color = color_1_0863_0_1;
-						friend_7_cost_1000_Image.sprite = friend_7_cost_1000_sprite_script.sprite_img [int.Parse (name.Substring (1, 1))];
-						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (name.Substring (2, 1))];
-						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (name.Substring (3, 1))];
-						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (name.Substring (4, 1))];
+						friend_7_cost_1000_Image.sprite = friend_7_cost_1000_sprite_script.sprite_img [int.Parse (cost_string.Substring (1, 1))];
+						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (cost_string.Substring (2, 1))];
+						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (cost_string.Substring (3, 1))];
+						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (cost_string.Substring (4, 1))];
 				} else if (friend_7_up_cost >= 100000 && friend_7_up_cost < 1000000) {
 						friend_7_cost_icon.transform.localPosition = new Vector3 (-16, -154, 0);
 						friend_7_cost_comma_1.SetActive(true);
@@ -198,14 +198,14 @@ public partial class upgrade_script : MonoBehaviour {
 						friend_7_cost_10000000_Image.color = color_1_0863_0_0;
 						friend_7_cost_1000000_Image.color = color_1_0863_0_0;
 						friend_7_cost_100000_Image.color = color_1_0863_0_1;
-						friend_7_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img [int.Parse (name.Substring (0, 1))];
+						friend_7_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img [int.Parse (cost_string.Substring (0, 1))];
 						friend_7_cost_10000_Image.color = color_1_0863_0_1;
-						friend_7_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img [int.Parse (name.Substring (1, 1))];
+						friend_7_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img [int.Parse (cost_string.Substring (1, 1))];
 						friend_7_cost_1000_Image.color = color_1_0863_0_1;
-						friend_7_cost_1000_Image.sprite = friend_7_cost_1000_sprite_script.sprite_img [int.Parse (name.Substring (2, 1))];
-						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (name.Substring (3, 1))];
-						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (name.Substring (4, 1))];
-						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (name.Substring (5, 1))];
+						friend_7_cost_1000_Image.sprite = friend_7_cost_1000_sprite_script.sprite_img [int.Parse (cost_string.Substring (2, 1))];
+						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (cost_string.Substring (3, 1))];
+						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (cost_string.Substring (4, 1))];
+						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (cost_string.Substring (5, 1))];
 				} else if (friend_7_up_cost >= 1000000 && friend_7_up_cost < 10000000) {
 						friend_7_cost_icon.transform.localPosition = new Vector3 (-36, -154, 0);
 						friend_7_cost_comma_1.SetActive(true);
@@ -213,53 +213,53 @@ public partial class upgrade_script : MonoBehaviour {
 						friend_7_cost_100000000_Image.color = color_1_0863_0_0;
 						friend_7_cost_10000000_Image.color = color_1_0863_0_0;
 						friend_7_cost_1000000_Image.color = color_1_0863_0_1;
-						friend_7_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img [int.Parse (name.Substring (0, 1))];
+						friend_7_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img [int.Parse (cost_string.Substring (0, 1))];
 						friend_7_cost_100000_Image.color = color_1_0863_0_1;
-						friend_7_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img [int.Parse (name.Substring (1, 1))];
+						friend_7_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img [int.Parse (cost_string.Substring (1, 1))];
 						friend_7_cost_10000_Image.color = color_1_0863_0_1;
-						friend_7_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img [int.Parse (name.Substring (2, 1))];
+						friend_7_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img [int.Parse (cost_string.Substring (2, 1))];
 						friend_7_cost_1000_Image.color = color_1_0863_0_1;
-						friend_7_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img [int.Parse (name.Substring (3, 1))];
-						friend_7_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img [int.Parse (name.Substring (4, 1))];
-						friend_7_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img [int.Parse (name.Substring (5, 1))];
-						friend_7_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img [int.Parse (name.Substring (6, 1))];
+						friend_7_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img [int.Parse (cost_string.Substring (3, 1))];
+						friend_7_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img [int.Parse (cost_string.Substring (4, 1))];
+						friend_7_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img [int.Parse (cost_string.Substring (5, 1))];
+						friend_7_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img [int.Parse (cost_string.Substring (6, 1))];
 				} else if (friend_7_up_cost >= 10000000 && friend_7_up_cost < 100000000) {
 						friend_7_cost_icon.transform.localPosition = new Vector3 (-56, -154, 0);
 						friend_7_cost_comma_1.SetActive(true);
 						friend_7_cost_comma_2.SetActive(true);
 						friend_7_cost_100000000_Image.color = color_1_0863_0_0;
 						friend_7_cost_10000000_Image.color = color_1_0863_0_1;
-						friend_7_cost_10000000_Image.sprite = friend_7_cost_10000000_sprite_script.sprite_img [int.Parse (name.Substring (0, 1))];
+						friend_7_cost_10000000_Image.sprite = friend_7_cost_10000000_sprite_script.sprite_img [int.Parse (cost_string.Substring (0, 1))];
 						friend_7_cost_1000000_Image.color = color_1_0863_0_1;
-						friend_7_cost_1000000_Image.sprite = friend_7_cost_1000000_sprite_script.sprite_img [int.Parse (name.Substring (1, 1))];
+						friend_7_cost_1000000_Image.sprite = friend_7_cost_1000000_sprite_script.sprite_img [int.Parse (cost_string.Substring (1, 1))];
 						friend_7_cost_100000_Image.color = color_1_0863_0_1;
-						friend_7_cost_100000_Image.sprite = friend_7_cost_100000_sprite_script.sprite_img [int.Parse (name.Substring (2, 1))];
+						friend_7_cost_100000_Image.sprite = friend_7_cost_100000_sprite_script.sprite_img [int.Parse (cost_string.Substring (2, 1))];
 						friend_7_cost_10000_Image.color = color_1_0863_0_1;
-						friend_7_cost_10000_Image.sprite = friend_7_cost_10000_sprite_script.sprite_img [int.Parse (name.Substring (3, 1))];
+						friend_7_cost_10000_Image.sprite = friend_7_cost_10000_sprite_script.sprite_img [int.Parse (cost_string.Substring (3, 1))];
 						friend_7_cost_1000_Image.color = color_1_0863_0_1;
-						friend_7_cost_1000_Image.sprite = friend_7_cost_1000_sprite_script.sprite_img [int.Parse (name.Substring (4, 1))];
-						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (name.Substring (5, 1))];
-						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (name.Substring (6, 1))];
-						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (name.Substring (7, 1))];
+						friend_7_cost_1000_Image.sprite = friend_7_cost_1000_sprite_script.sprite_img [int.Parse (cost_string.Substring (4, 1))];
+						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (cost_string.Substring (5, 1))];
+						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (cost_string.Substring (6, 1))];
+						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (cost_string.Substring (7, 1))];
 				} else if (friend_7_up_cost >= 100000000 && friend_7_up_cost < 1000000000) {
 						friend_7_cost_icon.transform.localPosition = new Vector3 (-76, -154, 0);
 						friend_7_cost_comma_1.SetActive(true);
 						friend_7_cost_comma_2.SetActive(true);
 						friend_7_cost_100000000_Image.color = color_1_0863_0_1;
-						friend_7_cost_100000000_Image.sprite = friend_7_cost_100000000_sprite_script.sprite_img [int.Parse (name.Substring (0, 1))];
+						friend_7_cost_100000000_Image.sprite = friend_7_cost_100000000_sprite_script.sprite_img [int.Parse (cost_string.Substring (0, 1))];
 						friend_7_cost_10000000_Image.color = color_1_0863_0_1;
-						friend_7_cost_10000000_Image.sprite = friend_7_cost_10000000_sprite_script.sprite_img [int.Parse (name.Substring (1, 1))];
+						friend_7_cost_10000000_Image.sprite = friend_7_cost_10000000_sprite_script.sprite_img [int.Parse (cost_string.Substring (1, 1))];
 						friend_7_cost_1000000_Image.color = color_1_0863_0_1;
-						friend_7_cost_1000000_Image.sprite = friend_7_cost_1000000_sprite_script.sprite_img [int.Parse (name.Substring (2, 1))];
+						friend_7_cost_1000000_Image.sprite = friend_7_cost_1000000_sprite_script.sprite_img [int.Parse (cost_string.Substring (2, 1))];
 						friend_7_cost_100000_Image.color = color_1_0863_0_1;
-						friend_7_cost_100000_Image.sprite = friend_7_cost_100000_sprite_script.sprite_img [int.Parse (name.Substring (3, 1))];
+						friend_7_cost_100000_Image.sprite = friend_7_cost_100000_sprite_script.sprite_img [int.Parse (cost_string.Substring (3, 1))];
 						friend_7_cost_10000_Image.color = color_1_0863_0_1;
-						friend_7_cost_10000_Image.sprite = friend_7_cost_10000_sprite_script.sprite_img [int.Parse (name.Substring (4, 1))];
+						friend_7_cost_10000_Image.sprite = friend_7_cost_10000_sprite_script.sprite_img [int.Parse (cost_string.Substring (4, 1))];
 						friend_7_cost_1000_Image.color = color_1_0863_0_1;
-						friend_7_cost_1000_Image.sprite = friend_7_cost_1000_sprite_script.sprite_img [int.Parse (name.Substring (5, 1))];
-						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (name.Substring (6, 1))];
-						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (name.Substring (7, 1))];
-						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (name.Substring (8, 1))];
+						friend_7_cost_1000_Image.sprite = friend_7_cost_1000_sprite_script.sprite_img [int.Parse (cost_string.Substring (5, 1))];
+						friend_7_cost_100_Image.sprite = friend_7_cost_100_sprite_script.sprite_img [int.Parse (cost_string.Substring (6, 1))];
+						friend_7_cost_10_Image.sprite = friend_7_cost_10_sprite_script.sprite_img [int.Parse (cost_string.Substring (7, 1))];
+						friend_7_cost_1_Image.sprite = friend_7_cost_1_sprite_script.sprite_img [int.Parse (cost_string.Substring (8, 1))];
 				}
 			}else{
 				// 999999999 stands in for the cost when no upgrade is possible. It is the largest

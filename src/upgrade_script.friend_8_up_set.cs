@@ -51,15 +51,15 @@ public partial class upgrade_script : MonoBehaviour
             {
                 // Two-digit branch. Only the first two characters are read, so a level of 100 or
                 // more would show just its leading two digits.
-                string damage_string_1 = game_manager.friend_8_level.ToString();
-                char damage_char_0 = damage_string_1[0];
-                char damage_char_1 = damage_string_1[1];
+                string level_string = game_manager.friend_8_level.ToString();
+                char level_char_0 = level_string[0];
+                char level_char_1 = level_string[1];
 
                 // Shifts the ones digit right by 15 so that the tens digit fits to its left.
                 friend_8_lv_1_obj.transform.localPosition = new Vector3(35, -13.5f, 0);
                 friend_8_lv_10_Image.color = color_1_0863_0_1;
-                friend_8_lv_10_Image.sprite = friend_8_lv_10_sprite_script.sprite_img[int.Parse(damage_char_0.ToString())];
-                friend_8_lv_1_Image.sprite = friend_8_lv_1_sprite_script.sprite_img[int.Parse(damage_char_1.ToString())];
+                friend_8_lv_10_Image.sprite = friend_8_lv_10_sprite_script.sprite_img[int.Parse(level_char_0.ToString())];
+                friend_8_lv_1_Image.sprite = friend_8_lv_1_sprite_script.sprite_img[int.Parse(level_char_1.ToString())];
             }
 
 
@@ -68,16 +68,16 @@ public partial class upgrade_script : MonoBehaviour
 
             // Base attack for the level is 0.7 × level² + 5 × level, rounded. For example, level
             // 10 gives 70 + 50 = 120, and level 1 gives 0.7 + 5 = 5.7, which rounds to 6.
-            int damage_0 = Mathf.RoundToInt((game_manager.friend_8_level * game_manager.friend_8_level * 0.7f) + (game_manager.friend_8_level * 5));
-            float damage_1;
+            int base_attack = Mathf.RoundToInt((game_manager.friend_8_level * game_manager.friend_8_level * 0.7f) + (game_manager.friend_8_level * 5));
+            float item_damage;
 
             // Item multiplier: the item damage value plus 5% for each item level above 1. At item
             // level 1 the bonus is zero.
-            damage_1 = game_manager.item_friend_8_damage + ((game_manager.item_friend_8_damage_level - 1) * 0.05f);
+            item_damage = game_manager.item_friend_8_damage + ((game_manager.item_friend_8_damage_level - 1) * 0.05f);
             // Boss scaling adds 10% of base per boss, plus a flat 0.3 per boss, and then the item
             // multiplier applies. For example, a base of 120 with 2 bosses gives 120 + 24 + 0.6 =
             // 144.6 before the multiplier.
-            damage = Mathf.RoundToInt((damage_0 + (damage_0 * game_manager.boss_count * 0.1f) + (game_manager.boss_count * 0.3f)) * damage_1);
+            damage = Mathf.RoundToInt((base_attack + (base_attack * game_manager.boss_count * 0.1f) + (game_manager.boss_count * 0.3f)) * item_damage);
             // The global damage reward is applied last, and the result is rounded again, so the
             // displayed value has two rounding steps.
             damage = Mathf.RoundToInt(damage * game_manager.reward_all_damage);

@@ -18,45 +18,45 @@ public partial class upgrade_script : MonoBehaviour{
         } else {
             // For two-digit levels, the tens slot takes character 0 and the ones slot takes
             // character 1. The ones slot moves right to x = 35 to make room.
-            string tt = (game_manager.player_level).ToString();
+            string level_string = (game_manager.player_level).ToString();
             player_lv_1_obj.transform.localPosition = new Vector3(35, -13.5f, 0);
             player_lv_10_Image.color = color_1_0863_0_1;
-            player_lv_10_Image.sprite = player_lv_10_sprite_script.sprite_img[int.Parse(tt.Substring(0 , 1))];
-            player_lv_1_Image.sprite = player_lv_1_sprite_script.sprite_img[int.Parse(tt.Substring(1, 1))];
+            player_lv_10_Image.sprite = player_lv_10_sprite_script.sprite_img[int.Parse(level_string.Substring(0 , 1))];
+            player_lv_1_Image.sprite = player_lv_1_sprite_script.sprite_img[int.Parse(level_string.Substring(1, 1))];
         }
 
 
-        string tt_att;
+        string attack_string;
 
         // Base attack grows with the square of the level and is rounded to an int. At level 5 it
         // is 25 * 0.4 + 0.2 = 10.2, which gives 10.
-        int eee = (int)Mathf.Round((((game_manager.player_level * game_manager.player_level) * 0.4f) + 0.2f));
+        int base_attack = (int)Mathf.Round((((game_manager.player_level * game_manager.player_level) * 0.4f) + 0.2f));
         // Item multiplier. Each item level above 1 adds 0.05 on top of item_player_damage, so
         // damage 1 at item level 3 gives 1.1.
-        float item_1 = (game_manager.item_player_damage + (game_manager.item_player_damage_level-1) * 0.05f);
+        float item_damage = (game_manager.item_player_damage + (game_manager.item_player_damage_level-1) * 0.05f);
         // Each boss counted adds 10% of the base plus a flat 0.3 before the item multiplier is
         // applied. With base 10, two bosses and multiplier 1, this is 10 + 2 + 0.6 = 12.6.
-        float item_2 = (eee + (eee*game_manager.boss_count)*0.1f+ (game_manager.boss_count * 0.3f)) * item_1;
+        float raw_attack = (base_attack + (base_attack*game_manager.boss_count)*0.1f+ (game_manager.boss_count * 0.3f)) * item_damage;
         // The value is rounded twice: once here and again after reward_all_damage. So 12.6 becomes
         // 13 first, and then 13 * reward_all_damage is rounded.
-        int item_3 = (int)Mathf.Round(item_2);
-        item_3 = (int)Mathf.Round(item_3 * game_manager.reward_all_damage);
+        int attack = (int)Mathf.Round(raw_attack);
+        attack = (int)Mathf.Round(attack * game_manager.reward_all_damage);
 
         // Digits are read from this string left to right. Index 0 is always the most significant
         // digit, whatever the length.
-        tt_att = item_3.ToString();
+        attack_string = attack.ToString();
 
         // Attack digits fill the slots from the left. The slot named 100000 always holds the
         // leading digit. The slots after the last used one are set to color_1_0863_0_0 so they do
         // not show. The whole group shifts right by 10 units for each missing digit, from x = 0 at
         // six digits to x = 50 at one digit.
-        if (item_3 < 10){
+        if (attack < 10){
             // A single digit sits furthest right. Its value indexes sprite_img directly, so it
             // must be 0 to 9.
             attack_num_set.transform.localPosition = new Vector3(50, 92, 0);
             player_att_comma_1.SetActive(false);
 
-            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[item_3];
+            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[attack];
             player_att_10000_Image.color = color_1_0863_0_0;
             player_att_1000_Image.color = color_1_0863_0_0;
             player_att_100_Image.color = color_1_0863_0_0;
@@ -64,34 +64,34 @@ public partial class upgrade_script : MonoBehaviour{
             player_att_1_Image.color = color_1_0863_0_0;
             
 
-        } else if (item_3 >= 10 && item_3 < 100){
+        } else if (attack >= 10 && attack < 100){
             attack_num_set.transform.localPosition = new Vector3(40, 92, 0);
             player_att_comma_1.SetActive(false);
 
-            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[int.Parse(tt_att.Substring(0, 1))];
+            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0, 1))];
             player_att_10000_Image.color = color_1_0863_0_1;
-            player_att_10000_Image.sprite = player_att_10000_sprite_script.sprite_img[int.Parse(tt_att.Substring(1, 1))];
+            player_att_10000_Image.sprite = player_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1, 1))];
             player_att_1000_Image.color = color_1_0863_0_0;
             player_att_100_Image.color = color_1_0863_0_0;
             player_att_10_Image.color = color_1_0863_0_0;
             player_att_1_Image.color = color_1_0863_0_0;
             
 
-        } else if (item_3 >= 100 && item_3 < 1000){
+        } else if (attack >= 100 && attack < 1000){
             attack_num_set.transform.localPosition = new Vector3(30, 92, 0);
             player_att_comma_1.SetActive(false);
 
-            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[int.Parse(tt_att.Substring(0, 1))];
+            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0, 1))];
             player_att_10000_Image.color = color_1_0863_0_1;
-            player_att_10000_Image.sprite = player_att_10000_sprite_script.sprite_img[int.Parse(tt_att.Substring(1, 1))];
+            player_att_10000_Image.sprite = player_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1, 1))];
             player_att_1000_Image.color = color_1_0863_0_1;
-            player_att_1000_Image.sprite = player_att_1000_sprite_script.sprite_img[int.Parse(tt_att.Substring(2, 1))];
+            player_att_1000_Image.sprite = player_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2, 1))];
             player_att_100_Image.color = color_1_0863_0_0;
             player_att_10_Image.color = color_1_0863_0_0;
             player_att_1_Image.color = color_1_0863_0_0;
             
 
-        } else if (item_3 >= 1000 && item_3 < 10000){
+        } else if (attack >= 1000 && attack < 10000){
             attack_num_set.transform.localPosition = new Vector3(20, 92, 0);
             // The comma is shown once the attack has four or more digits. Its x position is set
             // for each length (-1, 21, 43) so it stays after the thousands group as the digits
@@ -99,50 +99,50 @@ public partial class upgrade_script : MonoBehaviour{
             player_att_comma_1.SetActive(true);
             player_att_comma_1.transform.localPosition = new Vector3(-1, player_att_comma_1.transform.localPosition.y, 0);
 
-            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[int.Parse(tt_att.Substring(0, 1))];
+            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0, 1))];
             player_att_10000_Image.color = color_1_0863_0_1;
-            player_att_10000_Image.sprite = player_att_10000_sprite_script.sprite_img[int.Parse(tt_att.Substring(1, 1))];
+            player_att_10000_Image.sprite = player_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1, 1))];
             player_att_1000_Image.color = color_1_0863_0_1;
-            player_att_1000_Image.sprite = player_att_1000_sprite_script.sprite_img[int.Parse(tt_att.Substring(2, 1))];
+            player_att_1000_Image.sprite = player_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2, 1))];
             player_att_100_Image.color = color_1_0863_0_1;
-            player_att_100_Image.sprite = player_att_100_sprite_script.sprite_img[int.Parse(tt_att.Substring(3, 1))];
+            player_att_100_Image.sprite = player_att_100_sprite_script.sprite_img[int.Parse(attack_string.Substring(3, 1))];
             player_att_10_Image.color = color_1_0863_0_0;
             player_att_1_Image.color = color_1_0863_0_0;
             
 
-        } else if (item_3 >= 10000 && item_3 < 100000){
+        } else if (attack >= 10000 && attack < 100000){
             attack_num_set.transform.localPosition = new Vector3(10, 92, 0);
             player_att_comma_1.SetActive(true);
             player_att_comma_1.transform.localPosition = new Vector3(21, player_att_comma_1.transform.localPosition.y, 0);
 
-            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[int.Parse(tt_att.Substring(0, 1))];
+            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0, 1))];
             player_att_10000_Image.color = color_1_0863_0_1;
-            player_att_10000_Image.sprite = player_att_10000_sprite_script.sprite_img[int.Parse(tt_att.Substring(1, 1))];
+            player_att_10000_Image.sprite = player_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1, 1))];
             player_att_1000_Image.color = color_1_0863_0_1;
-            player_att_1000_Image.sprite = player_att_1000_sprite_script.sprite_img[int.Parse(tt_att.Substring(2, 1))];
+            player_att_1000_Image.sprite = player_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2, 1))];
             player_att_100_Image.color = color_1_0863_0_1;
-            player_att_100_Image.sprite = player_att_100_sprite_script.sprite_img[int.Parse(tt_att.Substring(3, 1))];
+            player_att_100_Image.sprite = player_att_100_sprite_script.sprite_img[int.Parse(attack_string.Substring(3, 1))];
             player_att_10_Image.color = color_1_0863_0_1;
-            player_att_10_Image.sprite = player_att_10_sprite_script.sprite_img[int.Parse(tt_att.Substring(4, 1))];
+            player_att_10_Image.sprite = player_att_10_sprite_script.sprite_img[int.Parse(attack_string.Substring(4, 1))];
             player_att_1_Image.color = color_1_0863_0_0;
             
 
-        } else if (item_3 >= 100000){
+        } else if (attack >= 100000){
             attack_num_set.transform.localPosition = new Vector3(0, 92, 0);
             player_att_comma_1.SetActive(true);
             player_att_comma_1.transform.localPosition = new Vector3(43, player_att_comma_1.transform.localPosition.y, 0);
 
-            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[int.Parse(tt_att.Substring(0, 1))];
+            player_att_100000_Image.sprite = player_att_100000_sprite_script.sprite_img[int.Parse(attack_string.Substring(0, 1))];
             player_att_10000_Image.color = color_1_0863_0_1;
-            player_att_10000_Image.sprite = player_att_10000_sprite_script.sprite_img[int.Parse(tt_att.Substring(1, 1))];
+            player_att_10000_Image.sprite = player_att_10000_sprite_script.sprite_img[int.Parse(attack_string.Substring(1, 1))];
             player_att_1000_Image.color = color_1_0863_0_1;
-            player_att_1000_Image.sprite = player_att_1000_sprite_script.sprite_img[int.Parse(tt_att.Substring(2, 1))];
+            player_att_1000_Image.sprite = player_att_1000_sprite_script.sprite_img[int.Parse(attack_string.Substring(2, 1))];
             player_att_100_Image.color = color_1_0863_0_1;
-            player_att_100_Image.sprite = player_att_100_sprite_script.sprite_img[int.Parse(tt_att.Substring(3, 1))];
+            player_att_100_Image.sprite = player_att_100_sprite_script.sprite_img[int.Parse(attack_string.Substring(3, 1))];
             player_att_10_Image.color = color_1_0863_0_1;
-            player_att_10_Image.sprite = player_att_10_sprite_script.sprite_img[int.Parse(tt_att.Substring(4, 1))];
+            player_att_10_Image.sprite = player_att_10_sprite_script.sprite_img[int.Parse(attack_string.Substring(4, 1))];
             player_att_1_Image.color = color_1_0863_0_1;
-            player_att_1_Image.sprite = player_att_1_sprite_script.sprite_img[int.Parse(tt_att.Substring(5, 1))];
+            player_att_1_Image.sprite = player_att_1_sprite_script.sprite_img[int.Parse(attack_string.Substring(5, 1))];
             
 
         } 
@@ -160,7 +160,7 @@ public partial class upgrade_script : MonoBehaviour{
             // reward_up_cost_down scales the cost and the result is rounded. A factor of 0.9 turns
             // 5872 into 5284.8, which rounds to 5285.
             player_up_cost = (int)Mathf.Round(player_up_cost * game_manager.reward_up_cost_down);
-            string atex = player_up_cost.ToString();
+            string cost_string = player_up_cost.ToString();
             // Cost digits are right-aligned. The 100, 10 and 1 slots are always given a sprite,
             // and higher slots are shown only when the number reaches them. For example, 400 fills
             // 100/10/1 with "4", "0", "0". The code never reads a cost below 100, so a cost under
@@ -178,9 +178,9 @@ public partial class upgrade_script : MonoBehaviour{
                 player_cost_100000_Image.color = color_1_0863_0_0;
                 player_cost_10000_Image.color = color_1_0863_0_0;
                 player_cost_1000_Image.color = color_1_0863_0_0;
-                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(atex.Substring(0, 1))];
-                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(atex.Substring(1, 1))];
-                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(atex.Substring(2, 1))];
+                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
+                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
+                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
 
 
 
@@ -197,10 +197,10 @@ public partial class upgrade_script : MonoBehaviour{
                 player_cost_100000_Image.color = color_1_0863_0_0;
                 player_cost_10000_Image.color = color_1_0863_0_0;
                 player_cost_1000_Image.color = color_1_0863_0_1;
-                player_cost_1000_Image.sprite = player_cost_1000_sprite_script.sprite_img[int.Parse(atex.Substring(0, 1))];
-                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(atex.Substring(1, 1))];
-                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(atex.Substring(2, 1))];
-                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(atex.Substring(3, 1))];
+                player_cost_1000_Image.sprite = player_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
+                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
+                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
+                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
 
 
 
@@ -213,12 +213,12 @@ public partial class upgrade_script : MonoBehaviour{
                 player_cost_1000000_Image.color = color_1_0863_0_0;
                 player_cost_100000_Image.color = color_1_0863_0_0;
                 player_cost_10000_Image.color = color_1_0863_0_1;
-                player_cost_10000_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(atex.Substring(0, 1))];
+                player_cost_10000_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
                 player_cost_1000_Image.color = color_1_0863_0_1;
-                player_cost_1000_Image.sprite = player_cost_1000_sprite_script.sprite_img[int.Parse(atex.Substring(1, 1))];
-                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(atex.Substring(2, 1))];
-                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(atex.Substring(3, 1))];
-                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(atex.Substring(4, 1))];
+                player_cost_1000_Image.sprite = player_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
+                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
+                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
+                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(4, 1))];
 
 
 
@@ -230,14 +230,14 @@ public partial class upgrade_script : MonoBehaviour{
                 player_cost_10000000_Image.color = color_1_0863_0_0;
                 player_cost_1000000_Image.color = color_1_0863_0_0;
                 player_cost_100000_Image.color = color_1_0863_0_1;
-                player_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[int.Parse(atex.Substring(0, 1))];
+                player_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
                 player_cost_10000_Image.color = color_1_0863_0_1;
-                player_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[int.Parse(atex.Substring(1, 1))];
+                player_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
                 player_cost_1000_Image.color = color_1_0863_0_1;
-                player_cost_1000_Image.sprite = player_cost_1000_sprite_script.sprite_img[int.Parse(atex.Substring(2, 1))];
-                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(atex.Substring(3, 1))];
-                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(atex.Substring(4, 1))];
-                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(atex.Substring(5, 1))];
+                player_cost_1000_Image.sprite = player_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
+                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
+                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(4, 1))];
+                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(5, 1))];
 
 
 
@@ -248,16 +248,16 @@ public partial class upgrade_script : MonoBehaviour{
                 player_cost_100000000_Image.color = color_1_0863_0_0;
                 player_cost_10000000_Image.color = color_1_0863_0_0;
                 player_cost_1000000_Image.color = color_1_0863_0_1;
-                player_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img[int.Parse(atex.Substring(0, 1))];
+                player_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
                 player_cost_100000_Image.color = color_1_0863_0_1;
-                player_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[int.Parse(atex.Substring(1, 1))];
+                player_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
                 player_cost_10000_Image.color = color_1_0863_0_1;
-                player_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[int.Parse(atex.Substring(2, 1))];
+                player_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
                 player_cost_1000_Image.color = color_1_0863_0_1;
-                player_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[int.Parse(atex.Substring(3, 1))];
-                player_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[int.Parse(atex.Substring(4, 1))];
-                player_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[int.Parse(atex.Substring(5, 1))];
-                player_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[int.Parse(atex.Substring(6, 1))];
+                player_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
+                player_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(4, 1))];
+                player_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(5, 1))];
+                player_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(6, 1))];
 
 
             } else if (player_up_cost >= 10000000 && player_up_cost < 100000000) {
@@ -266,18 +266,18 @@ public partial class upgrade_script : MonoBehaviour{
                 player_cost_comma_2.SetActive(true);
                 player_cost_100000000_Image.color = color_1_0863_0_0;
                 player_cost_10000000_Image.color = color_1_0863_0_1;
-                player_cost_10000000_Image.sprite = player_cost_10000000_sprite_script.sprite_img[int.Parse(atex.Substring(0, 1))];
+                player_cost_10000000_Image.sprite = player_cost_10000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
                 player_cost_1000000_Image.color = color_1_0863_0_1;
-                player_cost_1000000_Image.sprite = player_cost_1000000_sprite_script.sprite_img[int.Parse(atex.Substring(1, 1))];
+                player_cost_1000000_Image.sprite = player_cost_1000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
                 player_cost_100000_Image.color = color_1_0863_0_1;
-                player_cost_100000_Image.sprite = player_cost_100000_sprite_script.sprite_img[int.Parse(atex.Substring(2, 1))];
+                player_cost_100000_Image.sprite = player_cost_100000_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
                 player_cost_10000_Image.color = color_1_0863_0_1;
-                player_cost_10000_Image.sprite = player_cost_10000_sprite_script.sprite_img[int.Parse(atex.Substring(3, 1))];
+                player_cost_10000_Image.sprite = player_cost_10000_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
                 player_cost_1000_Image.color = color_1_0863_0_1;
-                player_cost_1000_Image.sprite = player_cost_1000_sprite_script.sprite_img[int.Parse(atex.Substring(4, 1))];
-                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(atex.Substring(5, 1))];
-                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(atex.Substring(6, 1))];
-                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(atex.Substring(7, 1))];
+                player_cost_1000_Image.sprite = player_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(4, 1))];
+                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(5, 1))];
+                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(6, 1))];
+                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(7, 1))];
 
 
             } else if (player_up_cost >= 100000000 && player_up_cost < 1000000000) {
@@ -285,20 +285,20 @@ public partial class upgrade_script : MonoBehaviour{
                 player_cost_comma_1.SetActive(true);
                 player_cost_comma_2.SetActive(true);
                 player_cost_100000000_Image.color = color_1_0863_0_1;
-                player_cost_100000000_Image.sprite = player_cost_100000000_sprite_script.sprite_img[int.Parse(atex.Substring(0, 1))];
+                player_cost_100000000_Image.sprite = player_cost_100000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(0, 1))];
                 player_cost_10000000_Image.color = color_1_0863_0_1;
-                player_cost_10000000_Image.sprite = player_cost_10000000_sprite_script.sprite_img[int.Parse(atex.Substring(1, 1))];
+                player_cost_10000000_Image.sprite = player_cost_10000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(1, 1))];
                 player_cost_1000000_Image.color = color_1_0863_0_1;
-                player_cost_1000000_Image.sprite = player_cost_1000000_sprite_script.sprite_img[int.Parse(atex.Substring(2, 1))];
+                player_cost_1000000_Image.sprite = player_cost_1000000_sprite_script.sprite_img[int.Parse(cost_string.Substring(2, 1))];
                 player_cost_100000_Image.color = color_1_0863_0_1;
-                player_cost_100000_Image.sprite = player_cost_100000_sprite_script.sprite_img[int.Parse(atex.Substring(3, 1))];
+                player_cost_100000_Image.sprite = player_cost_100000_sprite_script.sprite_img[int.Parse(cost_string.Substring(3, 1))];
                 player_cost_10000_Image.color = color_1_0863_0_1;
-                player_cost_10000_Image.sprite = player_cost_10000_sprite_script.sprite_img[int.Parse(atex.Substring(4, 1))];
+                player_cost_10000_Image.sprite = player_cost_10000_sprite_script.sprite_img[int.Parse(cost_string.Substring(4, 1))];
                 player_cost_1000_Image.color = color_1_0863_0_1;
-                player_cost_1000_Image.sprite = player_cost_1000_sprite_script.sprite_img[int.Parse(atex.Substring(5, 1))];
-                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(atex.Substring(6, 1))];
-                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(atex.Substring(7, 1))];
-                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(atex.Substring(8, 1))];
+                player_cost_1000_Image.sprite = player_cost_1000_sprite_script.sprite_img[int.Parse(cost_string.Substring(5, 1))];
+                player_cost_100_Image.sprite = player_cost_100_sprite_script.sprite_img[int.Parse(cost_string.Substring(6, 1))];
+                player_cost_10_Image.sprite = player_cost_10_sprite_script.sprite_img[int.Parse(cost_string.Substring(7, 1))];
+                player_cost_1_Image.sprite = player_cost_1_sprite_script.sprite_img[int.Parse(cost_string.Substring(8, 1))];
 
             }
 

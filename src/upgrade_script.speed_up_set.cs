@@ -173,10 +173,10 @@ public partial class upgrade_script : MonoBehaviour {
 			speed_now_1_Image.sprite = speed_now_1_sprite_script.sprite_img [0];
 		}
 			// The price is shown one digit image per slot. Each branch below picks how many slots
-			// to fill from the price's magnitude. Index 0 of a is then always the most significant
+			// to fill from the price's magnitude. Index 0 of speed_up_cost_str is then always the most significant
 			// digit. For example, 250000 gives "250000": six slots from the 100000 slot down get
 			// 2, 5, 0, 0, 0, 0.
-			string a = speed_up_cost.ToString ();
+			string speed_up_cost_str = speed_up_cost.ToString ();
 			// The branches are mutually exclusive ranges by digit count, 3 to 9 digits. Substring
 			// indices inside each branch only fit prices with exactly that many digits.
 			if (speed_up_cost < 1000) {
@@ -200,9 +200,9 @@ public partial class upgrade_script : MonoBehaviour {
 				// int.Parse of a one-character substring turns the character into its digit 0..9,
 				// which indexes the sprite array. Each sprite_img array therefore needs at least
 				// 10 entries.
-				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (a.Substring (0, 1))];
-				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (a.Substring (1, 1))];
-				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (a.Substring (2, 1))];
+				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (0, 1))];
+				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (1, 1))];
+				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (2, 1))];
 			} else if (speed_up_cost >= 1000 && speed_up_cost < 10000) {
 				speed_cost_icon.transform.localPosition = new Vector3 (36f, -154f, 0f);
 				// The first thousands separator appears from 4 digits (1,000) on.
@@ -214,10 +214,10 @@ public partial class upgrade_script : MonoBehaviour {
 				speed_cost_100000_Image.color = color_1_0863_0_0;
 				speed_cost_10000_Image.color = color_1_0863_0_0;
 				speed_cost_1000_Image.color = color_1_0863_0_1;
-				speed_cost_1000_Image.sprite = speed_cost_1000_sprite_script.sprite_img [int.Parse (a.Substring (0, 1))];
-				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (a.Substring (1, 1))];
-				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (a.Substring (2, 1))];
-				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (a.Substring (3, 1))];
+				speed_cost_1000_Image.sprite = speed_cost_1000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (0, 1))];
+				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (1, 1))];
+				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (2, 1))];
+				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (3, 1))];
 			} else if (speed_up_cost >= 10000 && speed_up_cost < 100000) {
 				speed_cost_icon.transform.localPosition = new Vector3 (16f, -154f, 0f);
 				speed_cost_comma_1.SetActive (true);
@@ -227,12 +227,12 @@ public partial class upgrade_script : MonoBehaviour {
 				speed_cost_1000000_Image.color = color_1_0863_0_0;
 				speed_cost_100000_Image.color = color_1_0863_0_0;
 				speed_cost_10000_Image.color = color_1_0863_0_1;
-				speed_cost_10000_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (a.Substring (0, 1))];
+				speed_cost_10000_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (0, 1))];
 				speed_cost_1000_Image.color = color_1_0863_0_1;
-				speed_cost_1000_Image.sprite = speed_cost_1000_sprite_script.sprite_img [int.Parse (a.Substring (1, 1))];
-				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (a.Substring (2, 1))];
-				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (a.Substring (3, 1))];
-				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (a.Substring (4, 1))];
+				speed_cost_1000_Image.sprite = speed_cost_1000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (1, 1))];
+				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (2, 1))];
+				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (3, 1))];
+				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (4, 1))];
 			} else if (speed_up_cost >= 100000 && speed_up_cost < 1000000) {
 				speed_cost_icon.transform.localPosition = new Vector3 (-16f, -154f, 0f);
 				speed_cost_comma_1.SetActive (true);
@@ -241,14 +241,14 @@ public partial class upgrade_script : MonoBehaviour {
 				speed_cost_10000000_Image.color = color_1_0863_0_0;
 				speed_cost_1000000_Image.color = color_1_0863_0_0;
 				speed_cost_100000_Image.color = color_1_0863_0_1;
-				speed_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img [int.Parse (a.Substring (0, 1))];
+				speed_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (0, 1))];
 				speed_cost_10000_Image.color = color_1_0863_0_1;
-				speed_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img [int.Parse (a.Substring (1, 1))];
+				speed_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (1, 1))];
 				speed_cost_1000_Image.color = color_1_0863_0_1;
-				speed_cost_1000_Image.sprite = speed_cost_1000_sprite_script.sprite_img [int.Parse (a.Substring (2, 1))];
-				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (a.Substring (3, 1))];
-				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (a.Substring (4, 1))];
-				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (a.Substring (5, 1))];
+				speed_cost_1000_Image.sprite = speed_cost_1000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (2, 1))];
+				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (3, 1))];
+				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (4, 1))];
+				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (5, 1))];
 			} else if (speed_up_cost >= 1000000 && speed_up_cost < 10000000) {
 				speed_cost_icon.transform.localPosition = new Vector3 (-36f, -154f, 0f);
 				speed_cost_comma_1.SetActive (true);
@@ -256,53 +256,53 @@ public partial class upgrade_script : MonoBehaviour {
 				speed_cost_100000000_Image.color = color_1_0863_0_0;
 				speed_cost_10000000_Image.color = color_1_0863_0_0;
 				speed_cost_1000000_Image.color = color_1_0863_0_1;
-				speed_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img [int.Parse (a.Substring (0, 1))];
+				speed_cost_1000000_Image.sprite = air_strike_cost_1000000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (0, 1))];
 				speed_cost_100000_Image.color = color_1_0863_0_1;
-				speed_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img [int.Parse (a.Substring (1, 1))];
+				speed_cost_100000_Image.sprite = air_strike_cost_100000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (1, 1))];
 				speed_cost_10000_Image.color = color_1_0863_0_1;
-				speed_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img [int.Parse (a.Substring (2, 1))];
+				speed_cost_10000_Image.sprite = air_strike_cost_10000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (2, 1))];
 				speed_cost_1000_Image.color = color_1_0863_0_1;
-				speed_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img [int.Parse (a.Substring (3, 1))];
-				speed_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img [int.Parse (a.Substring (4, 1))];
-				speed_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img [int.Parse (a.Substring (5, 1))];
-				speed_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img [int.Parse (a.Substring (6, 1))];
+				speed_cost_1000_Image.sprite = air_strike_cost_1000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (3, 1))];
+				speed_cost_100_Image.sprite = air_strike_cost_100_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (4, 1))];
+				speed_cost_10_Image.sprite = air_strike_cost_10_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (5, 1))];
+				speed_cost_1_Image.sprite = air_strike_cost_1_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (6, 1))];
 			} else if (speed_up_cost >= 10000000 && speed_up_cost < 100000000) {
 				speed_cost_icon.transform.localPosition = new Vector3 (-56f, -154f, 0f);
 				speed_cost_comma_1.SetActive (true);
 				speed_cost_comma_2.SetActive (true);
 				speed_cost_100000000_Image.color = color_1_0863_0_0;
 				speed_cost_10000000_Image.color = color_1_0863_0_1;
-				speed_cost_10000000_Image.sprite = speed_cost_10000000_sprite_script.sprite_img [int.Parse (a.Substring (0, 1))];
+				speed_cost_10000000_Image.sprite = speed_cost_10000000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (0, 1))];
 				speed_cost_1000000_Image.color = color_1_0863_0_1;
-				speed_cost_1000000_Image.sprite = speed_cost_1000000_sprite_script.sprite_img [int.Parse (a.Substring (1, 1))];
+				speed_cost_1000000_Image.sprite = speed_cost_1000000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (1, 1))];
 				speed_cost_100000_Image.color = color_1_0863_0_1;
-				speed_cost_100000_Image.sprite = speed_cost_100000_sprite_script.sprite_img [int.Parse (a.Substring (2, 1))];
+				speed_cost_100000_Image.sprite = speed_cost_100000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (2, 1))];
 				speed_cost_10000_Image.color = color_1_0863_0_1;
-				speed_cost_10000_Image.sprite = speed_cost_10000_sprite_script.sprite_img [int.Parse (a.Substring (3, 1))];
+				speed_cost_10000_Image.sprite = speed_cost_10000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (3, 1))];
 				speed_cost_1000_Image.color = color_1_0863_0_1;
-				speed_cost_1000_Image.sprite = speed_cost_1000_sprite_script.sprite_img [int.Parse (a.Substring (4, 1))];
-				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (a.Substring (5, 1))];
-				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (a.Substring (6, 1))];
-				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (a.Substring (7, 1))];
+				speed_cost_1000_Image.sprite = speed_cost_1000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (4, 1))];
+				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (5, 1))];
+				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (6, 1))];
+				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (7, 1))];
 			} else if (speed_up_cost >= 100000000 && speed_up_cost < 1000000000) {
 				speed_cost_icon.transform.localPosition = new Vector3 (-76f, -154f, 0f);
 				speed_cost_comma_1.SetActive (true);
 				speed_cost_comma_2.SetActive (true);
 				speed_cost_100000000_Image.color = color_1_0863_0_1;
-				speed_cost_100000000_Image.sprite = speed_cost_100000000_sprite_script.sprite_img [int.Parse (a.Substring (0, 1))];
+				speed_cost_100000000_Image.sprite = speed_cost_100000000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (0, 1))];
 				speed_cost_10000000_Image.color = color_1_0863_0_1;
-				speed_cost_10000000_Image.sprite = speed_cost_10000000_sprite_script.sprite_img [int.Parse (a.Substring (1, 1))];
+				speed_cost_10000000_Image.sprite = speed_cost_10000000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (1, 1))];
 				speed_cost_1000000_Image.color = color_1_0863_0_1;
-				speed_cost_1000000_Image.sprite = speed_cost_1000000_sprite_script.sprite_img [int.Parse (a.Substring (2, 1))];
+				speed_cost_1000000_Image.sprite = speed_cost_1000000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (2, 1))];
 				speed_cost_100000_Image.color = color_1_0863_0_1;
-				speed_cost_100000_Image.sprite = speed_cost_100000_sprite_script.sprite_img [int.Parse (a.Substring (3, 1))];
+				speed_cost_100000_Image.sprite = speed_cost_100000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (3, 1))];
 				speed_cost_10000_Image.color = color_1_0863_0_1;
-				speed_cost_10000_Image.sprite = speed_cost_10000_sprite_script.sprite_img [int.Parse (a.Substring (4, 1))];
+				speed_cost_10000_Image.sprite = speed_cost_10000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (4, 1))];
 				speed_cost_1000_Image.color = color_1_0863_0_1;
-				speed_cost_1000_Image.sprite = speed_cost_1000_sprite_script.sprite_img [int.Parse (a.Substring (5, 1))];
-				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (a.Substring (6, 1))];
-				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (a.Substring (7, 1))];
-				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (a.Substring (8, 1))];
+				speed_cost_1000_Image.sprite = speed_cost_1000_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (5, 1))];
+				speed_cost_100_Image.sprite = speed_cost_100_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (6, 1))];
+				speed_cost_10_Image.sprite = speed_cost_10_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (7, 1))];
+				speed_cost_1_Image.sprite = speed_cost_1_sprite_script.sprite_img [int.Parse (speed_up_cost_str.Substring (8, 1))];
 			}
 		}
 	}

@@ -412,7 +412,7 @@ public partial class upgrade_script : MonoBehaviour {
 		// is 48 + 600 + 247 = 895. It is then scaled by reward_up_cost_down and rounded. The same
 		// shape is used for every unit, with a different L^4 weight and base per unit.
 		int cost_mathf = (game_manager.friend_9_level * game_manager.friend_9_level * game_manager.friend_9_level * game_manager.friend_9_level * 3) + (game_manager.friend_9_level * game_manager.friend_9_level * 150) + 247;
-		cost_mathf = (int)Mathf.Round (cost_mathf * (float)game_manager.reward_up_cost_down);
+		cost_mathf = (int)Mathf.Round (cost_mathf * game_manager.reward_up_cost_down);
 		game_manager.game_score -= cost_mathf;
 		game_manager.friend_9_level++;
 		PlayerPrefs.SetInt ("FRIEND_9_LEVEL", game_manager.friend_9_level);
@@ -424,7 +424,7 @@ public partial class upgrade_script : MonoBehaviour {
 
 	public void friend_8_up_click () {
 		int cost_mathf = (game_manager.friend_8_level * game_manager.friend_8_level * game_manager.friend_8_level * game_manager.friend_8_level * 6) + (game_manager.friend_8_level * game_manager.friend_8_level * 150) + 394;
-		cost_mathf = (int)Mathf.Round (cost_mathf * (float)game_manager.reward_up_cost_down);
+		cost_mathf = (int)Mathf.Round (cost_mathf * game_manager.reward_up_cost_down);
 		game_manager.game_score -= cost_mathf;
 		game_manager.friend_8_level++;
 		PlayerPrefs.SetInt ("FRIEND_8_LEVEL", game_manager.friend_8_level);
@@ -436,7 +436,7 @@ public partial class upgrade_script : MonoBehaviour {
 
 	public void friend_7_up_click () {
 		int cost_mathf = (game_manager.friend_7_level * game_manager.friend_7_level * game_manager.friend_7_level * game_manager.friend_7_level * 3) + (game_manager.friend_7_level * game_manager.friend_7_level * 150) + 247;
-		cost_mathf = (int)Mathf.Round (cost_mathf * (float)game_manager.reward_up_cost_down);
+		cost_mathf = (int)Mathf.Round (cost_mathf * game_manager.reward_up_cost_down);
 		game_manager.game_score -= cost_mathf;
 		game_manager.friend_7_level++;
 		PlayerPrefs.SetInt ("FRIEND_7_LEVEL", game_manager.friend_7_level);
@@ -448,7 +448,7 @@ public partial class upgrade_script : MonoBehaviour {
 
 	public void friend_6_up_click () {
 		int cost_mathf = (game_manager.friend_6_level * game_manager.friend_6_level * game_manager.friend_6_level * game_manager.friend_6_level * 5) + (game_manager.friend_6_level * game_manager.friend_6_level * 150) + 345;
-		cost_mathf = (int)Mathf.Round (cost_mathf * (float)game_manager.reward_up_cost_down);
+		cost_mathf = (int)Mathf.Round (cost_mathf * game_manager.reward_up_cost_down);
 		game_manager.game_score -= cost_mathf;
 		game_manager.friend_6_level++;
 		PlayerPrefs.SetInt ("FRIEND_6_LEVEL", game_manager.friend_6_level);
@@ -460,7 +460,7 @@ public partial class upgrade_script : MonoBehaviour {
 
 	public void friend_5_up_click () {
 		int cost_mathf = (game_manager.friend_5_level * game_manager.friend_5_level * game_manager.friend_5_level * game_manager.friend_5_level * 6) + (game_manager.friend_5_level * game_manager.friend_5_level * 150) + 394;
-		cost_mathf = (int)Mathf.Round (cost_mathf * (float)game_manager.reward_up_cost_down);
+		cost_mathf = (int)Mathf.Round (cost_mathf * game_manager.reward_up_cost_down);
 		game_manager.game_score -= cost_mathf;
 		game_manager.friend_5_level++;
 		PlayerPrefs.SetInt ("FRIEND_5_LEVEL", game_manager.friend_5_level);
@@ -472,7 +472,7 @@ public partial class upgrade_script : MonoBehaviour {
 
 	public void friend_4_up_click () {
 		int cost_mathf = (game_manager.friend_4_level * game_manager.friend_4_level * game_manager.friend_4_level * game_manager.friend_4_level * 7) + (game_manager.friend_4_level * game_manager.friend_4_level * 150) + 443;
-		cost_mathf = (int)Mathf.Round (cost_mathf * (float)game_manager.reward_up_cost_down);
+		cost_mathf = (int)Mathf.Round (cost_mathf * game_manager.reward_up_cost_down);
 		game_manager.game_score -= cost_mathf;
 		game_manager.friend_4_level++;
 		PlayerPrefs.SetInt ("FRIEND_4_LEVEL", game_manager.friend_4_level);
@@ -484,7 +484,7 @@ public partial class upgrade_script : MonoBehaviour {
 
 	public void friend_3_up_click () {
 		int cost_mathf = (game_manager.friend_3_level * game_manager.friend_3_level * game_manager.friend_3_level * game_manager.friend_3_level * 9) + (game_manager.friend_3_level * game_manager.friend_3_level * 150) + 541;
-		cost_mathf = (int)Mathf.Round (cost_mathf * (float)game_manager.reward_up_cost_down);
+		cost_mathf = (int)Mathf.Round (cost_mathf * game_manager.reward_up_cost_down);
 		game_manager.game_score -= cost_mathf;
 		game_manager.friend_3_level++;
 		PlayerPrefs.SetInt ("FRIEND_3_LEVEL", game_manager.friend_3_level);
@@ -496,7 +496,7 @@ public partial class upgrade_script : MonoBehaviour {
 
 	public void friend_2_up_click () {
 		int cost_mathf = (game_manager.friend_2_level * game_manager.friend_2_level * game_manager.friend_2_level * game_manager.friend_2_level * 8) + (game_manager.friend_2_level * game_manager.friend_2_level * 150) + 432;
-		cost_mathf = (int)Mathf.Round (cost_mathf * (float)game_manager.reward_up_cost_down);
+		cost_mathf = (int)Mathf.Round (cost_mathf * game_manager.reward_up_cost_down);
 		game_manager.game_score -= cost_mathf;
 		game_manager.friend_2_level++;
 		PlayerPrefs.SetInt ("FRIEND_2_LEVEL", game_manager.friend_2_level);
@@ -508,7 +508,7 @@ public partial class upgrade_script : MonoBehaviour {
 
 	public void friend_1_up_click () {
 		int cost_mathf = (game_manager.friend_1_level * game_manager.friend_1_level * game_manager.friend_1_level * game_manager.friend_1_level * 4) + (game_manager.friend_1_level * game_manager.friend_1_level * 150) + 336;
-		cost_mathf = (int)Mathf.Round (cost_mathf * (float)game_manager.reward_up_cost_down);
+		cost_mathf = (int)Mathf.Round (cost_mathf * game_manager.reward_up_cost_down);
 		game_manager.game_score -= cost_mathf;
 		game_manager.friend_1_level++;
 		PlayerPrefs.SetInt ("FRIEND_1_LEVEL", game_manager.friend_1_level);
@@ -522,7 +522,7 @@ public partial class upgrade_script : MonoBehaviour {
 		// Same cost formula as friend_9, with weight 3 and base 247. At L=1 the cost is 400 before
 		// the reward_up_cost_down scaling.
 		int cost_mathf = (game_manager.player_level * game_manager.player_level * game_manager.player_level * game_manager.player_level * 3) + (game_manager.player_level * game_manager.player_level * 150) + 247;
-		cost_mathf = (int)Mathf.Round (cost_mathf * (float)game_manager.reward_up_cost_down);
+		cost_mathf = (int)Mathf.Round (cost_mathf * game_manager.reward_up_cost_down);
 		game_manager.game_score -= cost_mathf;
 		// The level is saved immediately after the increment, so a quit right after the click
 		// keeps the upgrade.
@@ -546,8 +546,7 @@ public partial class upgrade_script : MonoBehaviour {
 				int cost_mathf = (game_manager.boss_count * game_manager.boss_count * (game_manager.boss_count + 1) * (game_manager.boss_count * 60)) + 500;
 				// The raw cost is raised by 0.5% per point of game_max_level and rounded. With
 				// game_max_level 50 the factor is 1.25, so 620 becomes 775.
-				int cost_mathf2 = (int)Mathf.Round (cost_mathf + ((float)cost_mathf * ((float)game_manager.game_max_level * 0.005f)));
-				cost_mathf = cost_mathf2;
+				cost_mathf = (int)Mathf.Round (cost_mathf + (cost_mathf * (game_manager.game_max_level * 0.005f)));
 				game_manager.game_score -= cost_mathf;
 			}
 			// The state is set back to PLAY before the panel closes and the boss is killed, so the
