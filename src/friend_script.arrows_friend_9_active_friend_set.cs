@@ -355,16 +355,16 @@ public partial class friend_script : MonoBehaviour
 	{
 		// Base damage grows with the square of level: level 10 gives round(10*10*0.7 + 10*5) =
 		// round(70 + 50) = 120.
-		int class_damag = (int)Mathf.Round (game_manager.friend_8_level * game_manager.friend_8_level * 0.7f + game_manager.friend_8_level * 5);
+		int friend_8_damage = (int)Mathf.Round (game_manager.friend_8_level * game_manager.friend_8_level * 0.7f + game_manager.friend_8_level * 5);
 		int hit_final_damage; //최종데미지
 
 		// Upgrade factor adds 0.05 per upgrade level above 1, so a damage item of 1 at level 3
 		// gives 1 + 2*0.05 = 1.1.
-		float upgrage_damag = game_manager.item_friend_8_damage + (game_manager.item_friend_8_damage_level - 1) * 0.05f;
+		float friend_8_item_damage = game_manager.item_friend_8_damage + (game_manager.item_friend_8_damage_level - 1) * 0.05f;
 		
 		// Scales base damage by boss count and then by the upgrade factor. Example: base 120,
 		// boss_count 5, upgrade 1.5 gives round((120 + 60 + 1.5) * 1.5) = round(272.25) = 272.
-		hit_final_damage = (int)Mathf.Round ((class_damag + class_damag * game_manager.boss_count * 0.1f + game_manager.boss_count * 0.3f) * upgrage_damag);
+		hit_final_damage = (int)Mathf.Round ((friend_8_damage + friend_8_damage * game_manager.boss_count * 0.1f + game_manager.boss_count * 0.3f) * friend_8_item_damage);
 
 		// Each multiplier is rounded to an int on its own, so the order of these steps changes the
 		// final value by rounding.

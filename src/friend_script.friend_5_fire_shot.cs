@@ -37,20 +37,20 @@ public partial class friend_script: MonoBehaviour
 
 
         // Base damage is 0.7·level² + 5·level; at level 10 that is 70 + 50 = 120.
-        int damage_ment = (int)Mathf.Round(game_manager.friend_5_level * game_manager.friend_5_level * 0.7f + (game_manager.friend_5_level * 5));
-        int damage_ment2;
+        int friend_5_damage = (int)Mathf.Round(game_manager.friend_5_level * game_manager.friend_5_level * 0.7f + (game_manager.friend_5_level * 5));
+        int real_damage_friend_5;
         // Each upgrade level after the first adds 0.05 to the item multiplier, e.g. 1.0 at upgrade
         // level 3 gives 1.1.
         float item_friend_damage = game_manager.item_friend_5_damage + ((game_manager.item_friend_5_damage_level-1) * 0.05f);
         // With base 120, boss_count 2 and multiplier 1.1: (120 + 24 + 0.6) · 1.1 = 159.06, rounded
         // to 159. Mathf.Round sends exact .5 values to the even neighbour.
-        damage_ment2 = (int)Mathf.Round((damage_ment + (damage_ment * game_manager.boss_count * 0.1f) + (game_manager.boss_count * 0.3f)) * item_friend_damage);
+        real_damage_friend_5 = (int)Mathf.Round((friend_5_damage + (friend_5_damage * game_manager.boss_count * 0.1f) + (game_manager.boss_count * 0.3f)) * item_friend_damage);
 
-        damage_ment2 = (int)Mathf.Round((damage_ment2 * game_manager.reward_all_damage));
+        real_damage_friend_5 = (int)Mathf.Round((real_damage_friend_5 * game_manager.reward_all_damage));
 
 
         // This multiplies the already rounded integer, so no further rounding happens here.
-        damage_ment2 *= game_manager.gift_damage;
+        real_damage_friend_5 *= game_manager.gift_damage;
 
 
 
@@ -60,7 +60,7 @@ public partial class friend_script: MonoBehaviour
 
             // The boss display value is overwritten with this shot's damage, while zombie hits
             // below add onto their running totals.
-            hit_damage_script_f_5.damage_count =  damage_ment2;        
+            hit_damage_script_f_5.damage_count =  real_damage_friend_5;        
             hit_damage_num_hit_damage_script_f_5.hit_damage_view();
 
             
@@ -88,7 +88,7 @@ public partial class friend_script: MonoBehaviour
 
             // Zombie effects use the narrower random spread of 30 to 49 on x and -50 to 49 on y,
             // with no fixed offset.
-            zombie_script.zombie_1_1_hit_damage += damage_ment2;
+            zombie_script.zombie_1_1_hit_damage += real_damage_friend_5;
             hit_effect_script.hit_effect_pos_x =hit.collider.transform.position.x+ ran_hit_x_2;
             hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;       
             zombie_script.zombie_1_1_hit_bool = true;
@@ -99,7 +99,7 @@ public partial class friend_script: MonoBehaviour
         {
 
             
-            zombie_script.zombie_1_2_hit_damage +=  damage_ment2;
+            zombie_script.zombie_1_2_hit_damage +=  real_damage_friend_5;
             hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
             hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;     
             zombie_script.zombie_1_2_hit_bool = true;
@@ -110,7 +110,7 @@ public partial class friend_script: MonoBehaviour
         //좀비2_1정보
         if (hit.collider.name == "zombie_2_1")
         {
-            zombie_script.zombie_2_1_hit_damage +=  damage_ment2;
+            zombie_script.zombie_2_1_hit_damage +=  real_damage_friend_5;
             hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
             hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
             zombie_script.zombie_2_1_hit_bool = true;
@@ -119,7 +119,7 @@ public partial class friend_script: MonoBehaviour
         //좀비2_2정보
         if (hit.collider.name == "zombie_2_2")
         {
-            zombie_script.zombie_2_2_hit_damage +=  damage_ment2;
+            zombie_script.zombie_2_2_hit_damage +=  real_damage_friend_5;
             hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
             hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
             zombie_script.zombie_2_2_hit_bool = true;
@@ -129,7 +129,7 @@ public partial class friend_script: MonoBehaviour
         //좀비3_1정보
         if (hit.collider.name == "zombie_3_1")
         {
-            zombie_script.zombie_3_1_hit_damage +=  damage_ment2;
+            zombie_script.zombie_3_1_hit_damage +=  real_damage_friend_5;
             hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
             hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
             zombie_script.zombie_3_1_hit_bool = true;
@@ -138,7 +138,7 @@ public partial class friend_script: MonoBehaviour
         //좀비3_2정보
         if (hit.collider.name == "zombie_3_2")
         {
-            zombie_script.zombie_3_2_hit_damage +=  damage_ment2;
+            zombie_script.zombie_3_2_hit_damage +=  real_damage_friend_5;
             hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
             hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
             zombie_script.zombie_3_2_hit_bool = true;
@@ -148,7 +148,7 @@ public partial class friend_script: MonoBehaviour
         //좀비4_1정보
         if (hit.collider.name == "zombie_4_1")
         {
-            zombie_script.zombie_4_1_hit_damage +=damage_ment2;
+            zombie_script.zombie_4_1_hit_damage +=real_damage_friend_5;
             hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
             hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
             zombie_script.zombie_4_1_hit_bool = true;
@@ -157,7 +157,7 @@ public partial class friend_script: MonoBehaviour
         //좀비4_2정보
         if (hit.collider.name == "zombie_4_2")
         {
-            zombie_script.zombie_4_2_hit_damage +=damage_ment2;
+            zombie_script.zombie_4_2_hit_damage +=real_damage_friend_5;
             hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
             hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
             zombie_script.zombie_4_2_hit_bool = true;
@@ -167,7 +167,7 @@ public partial class friend_script: MonoBehaviour
         //좀비5_1정보
         if (hit.collider.name == "zombie_5_1")
         {
-            zombie_script.zombie_5_1_hit_damage +=damage_ment2;
+            zombie_script.zombie_5_1_hit_damage +=real_damage_friend_5;
             hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
             hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
             zombie_script.zombie_5_1_hit_bool = true;
@@ -176,7 +176,7 @@ public partial class friend_script: MonoBehaviour
         //좀비5_2정보
         if (hit.collider.name == "zombie_5_2")
         {
-            zombie_script.zombie_5_2_hit_damage +=damage_ment2;
+            zombie_script.zombie_5_2_hit_damage +=real_damage_friend_5;
             hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
             hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
             zombie_script.zombie_5_2_hit_bool = true;

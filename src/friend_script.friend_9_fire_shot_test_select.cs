@@ -36,15 +36,15 @@ public partial class friend_script : MonoBehaviour{
 		RaycastHit2D hit = Physics2D.Raycast(auto_fire_friend_9_obj.transform.position, Vector2.right * 300); //레이저 
 		// Damage grows with the square of the level. Level 1 gives 0.6, which rounds to 1; level 5
 		// gives 10.2, which rounds to 10.
-		int _damage = Mathf.RoundToInt(game_manager.friend_9_level * game_manager.friend_9_level * 0.4f + 0.2F); //피격대미지 1 + 랭크증가
+		int friend_9_damage = Mathf.RoundToInt(game_manager.friend_9_level * game_manager.friend_9_level * 0.4f + 0.2F); //피격대미지 1 + 랭크증가
 
 		int shot_damage;
 		// Each item level above 1 adds 0.05 to the multiplier. An item damage of 1 at level 3
 		// gives 1.1.
-		float item_var = game_manager.item_friend_9_damage + (game_manager.item_friend_9_damage_level - 1) * 0.05f;
+		float friend_9_item_damage = game_manager.item_friend_9_damage + (game_manager.item_friend_9_damage_level - 1) * 0.05f;
 		// With base damage 10 and boss_count 2, this is (10 + 2 + 0.6) × 1.1 = 13.86, which rounds
 		// to 14.
-		shot_damage = Mathf.RoundToInt((_damage + _damage * game_manager.boss_count * 0.1f+ game_manager.boss_count * 0.3f)* item_var);
+		shot_damage = Mathf.RoundToInt((friend_9_damage + friend_9_damage * game_manager.boss_count * 0.1f+ game_manager.boss_count * 0.3f)* friend_9_item_damage);
 
 		shot_damage = Mathf.RoundToInt(shot_damage * game_manager.reward_all_damage);
 		// This is an integer multiply after rounding, so a gift_damage of 0 makes every shot deal
@@ -66,13 +66,13 @@ public partial class friend_script : MonoBehaviour{
 			if (boss_script.boss_set_now >= 4)
 			{
 				// Boss sets 4 and up get a larger x offset than the others (300 instead of 150).
-				hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + 300 + (float)ran_hit_x;
-				hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y+ 50 + (float)ran_hit_y;
+				hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + 300 + ran_hit_x;
+				hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y+ 50 + ran_hit_y;
 			}
 			else
 			{
-				hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + 150 + (float)ran_hit_x;
-				hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y+ 50 + (float)ran_hit_y;
+				hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + 150 + ran_hit_x;
+				hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y+ 50 + ran_hit_y;
 			}
 
 			// Only boss hits set z, one unit nearer the camera; zombie hits keep the last z that
@@ -84,8 +84,8 @@ public partial class friend_script : MonoBehaviour{
 			// Damage adds to the running total instead of replacing it.
 			zombie_script.zombie_1_1_hit_damage = zombie_script.zombie_1_1_hit_damage + shot_damage;
 			
-			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + (float)ran_hit_x_2;
-			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + (float)ran_hit_y_2;
+			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
+			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
 
 			zombie_script.zombie_1_1_hit_bool = true;
 		}
@@ -95,8 +95,8 @@ public partial class friend_script : MonoBehaviour{
 
 
 			
-			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + (float)ran_hit_x_2;
-			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + (float)ran_hit_y_2;
+			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
+			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
 			
 			zombie_script.zombie_1_2_hit_bool = true;
 		}
@@ -105,8 +105,8 @@ public partial class friend_script : MonoBehaviour{
 			zombie_script.zombie_2_1_hit_damage = zombie_script.zombie_2_1_hit_damage + shot_damage;
 
 			
-			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + (float)ran_hit_x_2;
-			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + (float)ran_hit_y_2;
+			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
+			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
 			
 			zombie_script.zombie_2_1_hit_bool = true;
 		}
@@ -116,8 +116,8 @@ public partial class friend_script : MonoBehaviour{
 
 
 			
-			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + (float)ran_hit_x_2;
-			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + (float)ran_hit_y_2;
+			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
+			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
 			
 			zombie_script.zombie_2_2_hit_bool = true;
 		}
@@ -125,8 +125,8 @@ public partial class friend_script : MonoBehaviour{
 		if ((hit.collider.name) == "zombie_3_1"){
 			zombie_script.zombie_3_1_hit_damage = zombie_script.zombie_3_1_hit_damage + shot_damage;
 			
-			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + (float)ran_hit_x_2;
-			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + (float)ran_hit_y_2;
+			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
+			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
 			
 			zombie_script.zombie_3_1_hit_bool = true;
 		}
@@ -135,8 +135,8 @@ public partial class friend_script : MonoBehaviour{
 			zombie_script.zombie_3_2_hit_damage = zombie_script.zombie_3_2_hit_damage + shot_damage;
 
 			
-			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + (float)ran_hit_x_2;
-			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + (float)ran_hit_y_2;
+			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
+			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
 			
 			zombie_script.zombie_3_2_hit_bool = true;
 		}
@@ -144,8 +144,8 @@ public partial class friend_script : MonoBehaviour{
 		if ((hit.collider.name) == "zombie_4_1"){
 			zombie_script.zombie_4_1_hit_damage = zombie_script.zombie_4_1_hit_damage + shot_damage;
 			
-			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + (float)ran_hit_x_2;
-			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + (float)ran_hit_y_2;
+			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
+			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
 			
 			zombie_script.zombie_4_1_hit_bool = true;
 		}
@@ -154,8 +154,8 @@ public partial class friend_script : MonoBehaviour{
 			zombie_script.zombie_4_2_hit_damage = zombie_script.zombie_4_2_hit_damage + shot_damage;
 
 			
-			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + (float)ran_hit_x_2;
-			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + (float)ran_hit_y_2;
+			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
+			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
 			
 			zombie_script.zombie_4_2_hit_bool = true;
 		}
@@ -163,8 +163,8 @@ public partial class friend_script : MonoBehaviour{
 		if ((hit.collider.name) == "zombie_5_1"){
 			zombie_script.zombie_5_1_hit_damage = zombie_script.zombie_5_1_hit_damage + shot_damage;
 			
-			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + (float)ran_hit_x_2;
-			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + (float)ran_hit_y_2;
+			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
+			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
 			
 			zombie_script.zombie_5_1_hit_bool = true;
 		}
@@ -173,8 +173,8 @@ public partial class friend_script : MonoBehaviour{
 			zombie_script.zombie_5_2_hit_damage = zombie_script.zombie_5_2_hit_damage + shot_damage;
 
 			
-			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + (float)ran_hit_x_2;
-			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + (float)ran_hit_y_2;
+			hit_effect_script.hit_effect_pos_x = hit.collider.transform.position.x + ran_hit_x_2;
+			hit_effect_script.hit_effect_pos_y = hit.collider.transform.position.y + ran_hit_y_2;
 			
 			zombie_script.zombie_5_2_hit_bool = true;
 		}

@@ -7,8 +7,8 @@ public partial class friend_script : MonoBehaviour {
     {
         // Counts acquired companions, assuming each flag is 0 or 1. friend_7 is not counted, and
         // friend_1 is included whether or not it is set, so every layout below places friend_1 and
-        // treats pibite as friend_1 plus the others.
-        int pibite = game_manager.friend_1 + game_manager.friend_2 + game_manager.friend_3 + game_manager.friend_4 + game_manager.friend_5 + game_manager.friend_6 + game_manager.friend_8 + game_manager.friend_9;
+        // treats friend_count as friend_1 plus the others.
+        int friend_count = game_manager.friend_1 + game_manager.friend_2 + game_manager.friend_3 + game_manager.friend_4 + game_manager.friend_5 + game_manager.friend_6 + game_manager.friend_8 + game_manager.friend_9;
         // Each flag marks that a companion already has a slot: check1 to check7 stand for
         // friend_2, 3, 4, 5, 6, 8 and 9. The flags keep one companion from filling two slots when
         // the else-if chains run in turn.
@@ -28,10 +28,10 @@ public partial class friend_script : MonoBehaviour {
 
         // Each slot is an else-if chain in the fixed order 2, 3, 4, 5, 6, 8, 9. The first acquired
         // companion without a slot takes it, so each chain places at most one companion.
-        if (pibite == 2)
+        if (friend_count == 2)
         {
             friend_1_obj.transform.position = new Vector3(-400, 90, 0);
-            // Slot order decides who sits where. With friend_4 and friend_8 acquired and pibite 3,
+            // Slot order decides who sits where. With friend_4 and friend_8 acquired and friend_count 3,
             // friend_4 takes the first slot and friend_8 the second.
             if (game_manager.friend_2 == 1&&check1==false)
             {
@@ -73,7 +73,7 @@ public partial class friend_script : MonoBehaviour {
 
         // Three companions: friend_1 plus two slots. The lower slot is filled first, then the
         // middle-left one.
-        if (pibite == 3)
+        if (friend_count == 3)
         {
             friend_1_obj.transform.position = new Vector3(-380, 92, 0);
             if (game_manager.friend_2 == 1 && check1 == false)
@@ -152,7 +152,7 @@ public partial class friend_script : MonoBehaviour {
 
         // Four companions: friend_1 plus three slots. The slot order is lower, upper-middle, then
         // left.
-        if (pibite == 4)
+        if (friend_count == 4)
         {
             friend_1_obj.transform.position = new Vector3(-350, 110, 0);
             if (game_manager.friend_2 == 1 && check1 == false)
@@ -226,7 +226,7 @@ public partial class friend_script : MonoBehaviour {
                 check7 = true;
             }
 
-            // If fewer companions are flagged than pibite implies, a later chain finds nobody left
+            // If fewer companions are flagged than friend_count implies, a later chain finds nobody left
             // and places nothing.
             if (game_manager.friend_2 == 1 && check1 == false)
             {
@@ -267,7 +267,7 @@ public partial class friend_script : MonoBehaviour {
 
         // Five companions. The (-478, -73) and (-420, 117) slots here are shared with the larger
         // layouts, and the per-character adjustments below match those exact coordinates.
-        if (pibite == 5)
+        if (friend_count == 5)
         {
             friend_1_obj.transform.position = new Vector3(-350, 86, 0);
             if (game_manager.friend_2 == 1 && check1 == false)
@@ -416,7 +416,7 @@ public partial class friend_script : MonoBehaviour {
 
         // Six companions use the five-companion slots plus one extra low slot at (-451, -209).
         // Only the first slot's x differs, at -390 instead of -413.
-        if (pibite == 6)
+        if (friend_count == 6)
         {
             friend_1_obj.transform.position = new Vector3(-350, 86, 0);
             if (game_manager.friend_2 == 1 && check1 == false)
@@ -600,7 +600,7 @@ public partial class friend_script : MonoBehaviour {
 
         // Seven companions: all 2 to 9 except friend_7 are acquired, so every chain here places
         // exactly one companion.
-        if (pibite == 7)
+        if (friend_count == 7)
         {
             friend_1_obj.transform.position = new Vector3(-330, 85, 0);
             if (game_manager.friend_2 == 1 && check1 == false)
@@ -823,7 +823,7 @@ public partial class friend_script : MonoBehaviour {
 
         // All eight are set directly with no slot order, so the per-character adjustments below,
         // which match slot coordinates, do not fire for this layout.
-        if (pibite == 8)
+        if (friend_count == 8)
         {
             friend_1_obj.transform.position = new Vector3(-330, 83, 0);
             friend_2_obj.transform.position=new Vector3(-370, -145, -51.2f);
