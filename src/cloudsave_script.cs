@@ -34,7 +34,7 @@ public class cloudsave_script : MonoBehaviour
     private void WriteSaveGame(ISavedGameMetadata game, byte[] savedData, Action<SavedGameRequestStatus, ISavedGameMetadata> callback)
     {
         // The whole played time so far plus one minute. Played time 2 h 5 min becomes 2 h 6 min.
-        TimeSpan minutes = TimeSpan.FromMinutes((double)(game.TotalTimePlayed.TotalMinutes + 1));
+        TimeSpan minutes = TimeSpan.FromMinutes(game.TotalTimePlayed.TotalMinutes + 1);
         // The description shows local time in the current culture's format. Only the picker
         // displays it; nothing parses it back.
         SavedGameMetadataUpdate metadataUpdate = new SavedGameMetadataUpdate.Builder().WithUpdatedPlayedTime(minutes).WithUpdatedDescription("Saved at: " + DateTime.Now).Build();
@@ -58,8 +58,8 @@ public class cloudsave_script : MonoBehaviour
         };
         System.Action<GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus, GooglePlayGames.BasicApi.SavedGame.ISavedGameMetadata> cb = (GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus status, GooglePlayGames.BasicApi.SavedGame.ISavedGameMetadata game) =>
         {
-            bool flag = status == GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus.Success;
-            if (flag)
+            bool open_success = status == GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus.Success;
+            if (open_success)
             {
                 // Stored as the most recently opened save.
                 currentGame = game;
@@ -182,8 +182,8 @@ public class cloudsave_script : MonoBehaviour
         MonoBehaviour.print("loadgame");
         System.Action<GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus, byte[]> readBinaryCallback = (GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus status, byte[] data) =>
         {
-            bool flag = status == GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus.Success;
-            if (flag)
+            bool read_success = status == GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus.Success;
+            if (read_success)
             {
                 // If FromBytes or any assignment throws, the error is only logged. game_manager
                 // fields already assigned stay changed, and no PlayerPrefs are written and the
@@ -390,8 +390,8 @@ public class cloudsave_script : MonoBehaviour
         // nothing changed.
         System.Action<GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus, GooglePlayGames.BasicApi.SavedGame.ISavedGameMetadata> cb = (GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus status, GooglePlayGames.BasicApi.SavedGame.ISavedGameMetadata game) =>
         {
-            bool flag = status == GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus.Success;
-            if (flag)
+            bool open_success = status == GooglePlayGames.BasicApi.SavedGame.SavedGameRequestStatus.Success;
+            if (open_success)
             {
                 // Stored as the most recently opened save.
                 currentGame = game;
@@ -419,8 +419,8 @@ public class cloudsave_script : MonoBehaviour
     /// </summary>
     public void OnSavedGameSelected(SelectUIStatus status, ISavedGameMetadata game)
     {
-        bool flag = status == SelectUIStatus.SavedGameSelected;
-        if (flag)
+        bool save_selected = status == SelectUIStatus.SavedGameSelected;
+        if (save_selected)
         {
         }
     }

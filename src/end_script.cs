@@ -878,19 +878,19 @@ public class end_script : MonoBehaviour {
     /// </summary>
     IEnumerator won_action()
     {
-        WaitForSeconds wait_003 = new WaitForSeconds(0.01f);
-        player_select_circle.transform.localScale = new Vector3(0.95f, 0.95f, 1f); yield return wait_003; //-------------
-        player_select_circle.transform.localScale = new Vector3(1f, 1f, 1f); yield return wait_003; //-------------
-        player_select_circle.transform.localScale = new Vector3(1.05f, 1.05f, 1f); yield return wait_003; //-------------
-        player_select_circle.transform.localScale = new Vector3(1.1f, 1.1f, 1f); yield return wait_003; //-------------
-        player_select_circle.transform.localScale = new Vector3(1.1f, 1.1f, 1f); yield return wait_003; //-------------
-        player_select_circle.transform.localScale = new Vector3(1.095f, 1.095f, 1f); yield return wait_003; //-------------
-        player_select_circle.transform.localScale = new Vector3(1.09f, 1.09f, 1f); yield return wait_003; //-------------
-        player_select_circle.transform.localScale = new Vector3(1.07f, 1.07f, 1f); yield return wait_003; //-------------
-        player_select_circle.transform.localScale = new Vector3(1.04f, 1.04f, 1f); yield return wait_003; //-------------
-        player_select_circle.transform.localScale = new Vector3(1f, 1f, 1f); yield return wait_003; //-------------
-        player_select_circle.transform.localScale = new Vector3(0.95f, 0.95f, 1f); yield return wait_003; //-------------
-        player_select_circle.transform.localScale = new Vector3(0.9f, 0.9f, 1f); yield return wait_003; //-------------
+        WaitForSeconds waitsec_001 = new WaitForSeconds(0.01f);
+        player_select_circle.transform.localScale = new Vector3(0.95f, 0.95f, 1f); yield return waitsec_001; //-------------
+        player_select_circle.transform.localScale = new Vector3(1f, 1f, 1f); yield return waitsec_001; //-------------
+        player_select_circle.transform.localScale = new Vector3(1.05f, 1.05f, 1f); yield return waitsec_001; //-------------
+        player_select_circle.transform.localScale = new Vector3(1.1f, 1.1f, 1f); yield return waitsec_001; //-------------
+        player_select_circle.transform.localScale = new Vector3(1.1f, 1.1f, 1f); yield return waitsec_001; //-------------
+        player_select_circle.transform.localScale = new Vector3(1.095f, 1.095f, 1f); yield return waitsec_001; //-------------
+        player_select_circle.transform.localScale = new Vector3(1.09f, 1.09f, 1f); yield return waitsec_001; //-------------
+        player_select_circle.transform.localScale = new Vector3(1.07f, 1.07f, 1f); yield return waitsec_001; //-------------
+        player_select_circle.transform.localScale = new Vector3(1.04f, 1.04f, 1f); yield return waitsec_001; //-------------
+        player_select_circle.transform.localScale = new Vector3(1f, 1f, 1f); yield return waitsec_001; //-------------
+        player_select_circle.transform.localScale = new Vector3(0.95f, 0.95f, 1f); yield return waitsec_001; //-------------
+        player_select_circle.transform.localScale = new Vector3(0.9f, 0.9f, 1f); yield return waitsec_001; //-------------
 
     }
 

@@ -546,17 +546,17 @@ public class game_manager : MonoBehaviour {
 		// The six backgrounds reuse three sprites, so 50 and 80 share one, 60 and 90 share one,
 		// and 70 and 99 share one. Any other value keeps whatever sprite is already set.
 		if (game_max_level == 50) {
-			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [0] as Sprite;
+			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [0];
 		} else if (game_max_level == 60) {
-			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [1] as Sprite;
+			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [1];
 		} else if (game_max_level == 70) {
-			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [2] as Sprite;
+			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [2];
 		} else if (game_max_level == 80) {
-			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [0] as Sprite;
+			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [0];
 		} else if (game_max_level == 90) {
-			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [1] as Sprite;
+			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [1];
 		} else if (game_max_level == 99) {
-			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [2] as Sprite;
+			game_bg_SpriteRenderer.sprite = game_bg_sprite_script.sprite_img [2];
 		}
 		// One WaitForSeconds is cached and yielded again and again, so the fade steps do not
 		// create a new object each time.
@@ -737,7 +737,7 @@ public class game_manager : MonoBehaviour {
 		bg_black_obj.SetActive (true);
 		// The ending fade uses 0.03 second steps. That is slower than the 0.02 used for the
 		// fade-in, and the alpha here rises in steps of 0.05.
-		WaitForSeconds waitsec_002 = new WaitForSeconds (0.03f);
+		WaitForSeconds waitsec_003 = new WaitForSeconds (0.03f);
 		yield return new WaitForSeconds (0.8f);
 		// Setting these hp values to zero happens in timed waves, 0.8 seconds apart, so the zombie
 		// groups are cleared one after another rather than all at once.
@@ -758,58 +758,58 @@ public class game_manager : MonoBehaviour {
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0f);
 		bg_black_obj.SetActive (true);
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.05f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.1f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.15f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.2f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.25f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.3f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.35f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.4f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.45f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.5f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.55f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		// The music only starts fading after the overlay is just over half opaque. From here it
 		// drops 0.1 per step, so it reaches zero at the same time the overlay becomes fully
 		// opaque. Each step looks up music_manager again, so that object must still exist in the
 		// scene.
 		GameObject.Find ("music_manager").GetComponent<AudioSource> ().volume = 0.9f;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.6f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		GameObject.Find ("music_manager").GetComponent<AudioSource> ().volume = 0.8f;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.65f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		GameObject.Find ("music_manager").GetComponent<AudioSource> ().volume = 0.7f;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.7f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		GameObject.Find ("music_manager").GetComponent<AudioSource> ().volume = 0.6f;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.75f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		GameObject.Find ("music_manager").GetComponent<AudioSource> ().volume = 0.5f;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.8f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		GameObject.Find ("music_manager").GetComponent<AudioSource> ().volume = 0.4f;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.85f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		GameObject.Find ("music_manager").GetComponent<AudioSource> ().volume = 0.3f;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.9f);
 		// Two volume steps fall within the same wait here, so the drop from 0.3 to 0.2 happens
 		// with no pause between them.
 		GameObject.Find ("music_manager").GetComponent<AudioSource> ().volume = 0.2f;
-		yield return waitsec_002;
+		yield return waitsec_003;
 		GameObject.Find ("music_manager").GetComponent<AudioSource> ().volume = 0.1f;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 0.95f);
-		yield return waitsec_002;
+		yield return waitsec_003;
 		GameObject.Find ("music_manager").GetComponent<AudioSource> ().volume = 0f;
 		bg_black_Image.color = new Color (1f, 1f, 1f, 1f);
 		// Holds on the fully opaque screen for one second before switching scenes, so the cut is

@@ -704,11 +704,11 @@ public class zombie_script : MonoBehaviour {
             achieve_achieve_script.kill_zombie_chk ();
         }
 
-        int zam = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
+        int level_product_sum = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
 
-        // Example: with all levels at 1 the five products give zam = 5. With boss_count 2 that
+        // Example: with all levels at 1 the five products give level_product_sum = 5. With boss_count 2 that
         // makes hp = 5*2 + 2*2*4 = 26. The boss term grows with the square of the round.
-        zombie_1_1_hp = zam * 2 + game_manager.boss_count * game_manager.boss_count * 4; // hp 다시 초기화
+        zombie_1_1_hp = level_product_sum * 2 + game_manager.boss_count * game_manager.boss_count * 4; // hp 다시 초기화
         zombie_1_1_hit_damage = 0; // 히트데미지 0으로 다시 초기화 해두기
         // A random start frame keeps walkers from animating in step. The range end 24 is excluded.
         zombie_1_1_ani_count = Random.Range(0, 24); // 애니메이션 프레임 시작을 다를 수 있게 한다.
@@ -732,10 +732,10 @@ public class zombie_script : MonoBehaviour {
         }
 
         // This sum has four products and leaves out player_level and the friend_6 * friend_7 term,
-        // so with all levels at 1 zam is 4, not 5.
-        int zam = game_manager.friend_1_level * game_manager.friend_2_level + game_manager.friend_3_level * game_manager.friend_4_level + game_manager.friend_5_level * game_manager.friend_6_level + game_manager.friend_8_level * game_manager.friend_9_level;
+        // so with all levels at 1 level_product_sum is 4, not 5.
+        int level_product_sum = game_manager.friend_1_level * game_manager.friend_2_level + game_manager.friend_3_level * game_manager.friend_4_level + game_manager.friend_5_level * game_manager.friend_6_level + game_manager.friend_8_level * game_manager.friend_9_level;
 
-        zombie_1_2_hp = zam * 2 + game_manager.boss_count * game_manager.boss_count * 4; // hp 다시 초기화
+        zombie_1_2_hp = level_product_sum * 2 + game_manager.boss_count * game_manager.boss_count * 4; // hp 다시 초기화
         zombie_1_2_hit_damage = 0; // 히트데미지 0으로 다시 초기화 해두기
         zombie_1_2_ani_count = Random.Range(0, 24); // 애니메이션 프레임 시작을 다를 수 있게 한다.
         zombie_y_pos_bottom = Random.Range(0, 150); // y좌표 중 난수를 생성해서 랜덤으로 초기 위치 만들기
@@ -758,10 +758,10 @@ public class zombie_script : MonoBehaviour {
             game_manager.zombie_kill_count++;
         }
 
-        int zam = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
+        int level_product_sum = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
 
-        // The 2 walkers have the highest hp: zam * 5 plus boss_count squared times 6.
-        zombie_2_1_hp = zam * 5 + game_manager.boss_count * game_manager.boss_count * 6; // hp 다시 초기화
+        // The 2 walkers have the highest hp: level_product_sum * 5 plus boss_count squared times 6.
+        zombie_2_1_hp = level_product_sum * 5 + game_manager.boss_count * game_manager.boss_count * 6; // hp 다시 초기화
         zombie_2_1_hit_damage = 0; // 히트데미지 0으로 다시 초기화 해두기
         zombie_2_1_ani_count = Random.Range(0, 24); // 애니메이션 프레임 시작을 다를 수 있게 한다.
         zombie_y_pos_bottom = Random.Range(-90, -210); // y좌표 중 난수를 생성해서 랜덤으로 초기 위치 만들기
@@ -781,9 +781,9 @@ public class zombie_script : MonoBehaviour {
             game_manager.zombie_kill_count++;
         }
 
-        int zam = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
+        int level_product_sum = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
 
-        zombie_2_2_hp = zam * 5 + game_manager.boss_count * game_manager.boss_count * 6; // hp 다시 초기화
+        zombie_2_2_hp = level_product_sum * 5 + game_manager.boss_count * game_manager.boss_count * 6; // hp 다시 초기화
         zombie_2_2_hit_damage = 0; // 히트데미지 0으로 다시 초기화 해두기
         zombie_2_2_ani_count = Random.Range(0, 24); // 애니메이션 프레임 시작을 다를 수 있게 한다.
         zombie_y_pos_bottom = Random.Range(0, 150); // y좌표 중 난수를 생성해서 랜덤으로 초기 위치 만들기
@@ -805,10 +805,10 @@ public class zombie_script : MonoBehaviour {
             game_manager.zombie_kill_count++;
         }
 
-        int zam = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
+        int level_product_sum = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
 
-        // The 3 walkers use zam * 4 plus boss_count squared times 5.
-        zombie_3_1_hp = zam * 4 + game_manager.boss_count * game_manager.boss_count * 5; // hp 다시 초기화
+        // The 3 walkers use level_product_sum * 4 plus boss_count squared times 5.
+        zombie_3_1_hp = level_product_sum * 4 + game_manager.boss_count * game_manager.boss_count * 5; // hp 다시 초기화
         zombie_3_1_hit_damage = 0; // 히트데미지 0으로 다시 초기화 해두기
         zombie_3_1_ani_count = Random.Range(0, 24); // 애니메이션 프레임 시작을 다를 수 있게 한다.
         zombie_y_pos_bottom = Random.Range(-90, -210); // y좌표 중 난수를 생성해서 랜덤으로 초기 위치 만들기
@@ -827,9 +827,9 @@ public class zombie_script : MonoBehaviour {
             game_manager.zombie_kill_count++;
         }
 
-        int zam = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
+        int level_product_sum = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
 
-        zombie_3_2_hp = zam * 4 + game_manager.boss_count * game_manager.boss_count * 5; // hp 다시 초기화
+        zombie_3_2_hp = level_product_sum * 4 + game_manager.boss_count * game_manager.boss_count * 5; // hp 다시 초기화
         zombie_3_2_hit_damage = 0; // 히트데미지 0으로 다시 초기화 해두기
         zombie_3_2_ani_count = Random.Range(0, 24); // 애니메이션 프레임 시작을 다를 수 있게 한다.
         zombie_y_pos_bottom = Random.Range(0, 150); // y좌표 중 난수를 생성해서 랜덤으로 초기 위치 만들기
@@ -849,11 +849,11 @@ public class zombie_script : MonoBehaviour {
             game_manager.zombie_kill_count++;
         }
 
-        int zam = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
+        int level_product_sum = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
 
-        // Walker 4_1 has the lowest hp factor, zam * 1, and its spawn uses a slope of 5 and sits
+        // Walker 4_1 has the lowest hp factor, level_product_sum * 1, and its spawn uses a slope of 5 and sits
         // 20 units lower.
-        zombie_4_1_hp = zam * 1 + game_manager.boss_count * game_manager.boss_count * 3; // hp 다시 초기화
+        zombie_4_1_hp = level_product_sum * 1 + game_manager.boss_count * game_manager.boss_count * 3; // hp 다시 초기화
         zombie_4_1_hit_damage = 0; // 히트데미지 0으로 다시 초기화 해두기
         zombie_4_1_ani_count = Random.Range(0, 24); // 애니메이션 프레임 시작을 다를 수 있게 한다.
         zombie_y_pos_bottom = Random.Range(-90, -210); // y좌표 중 난수를 생성해서 랜덤으로 초기 위치 만들기
@@ -873,9 +873,9 @@ public class zombie_script : MonoBehaviour {
             game_manager.zombie_kill_count++;
         }
 
-        int zam = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
+        int level_product_sum = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
 
-        zombie_4_2_hp = zam * 2 + game_manager.boss_count * game_manager.boss_count * 3; // hp 다시 초기화
+        zombie_4_2_hp = level_product_sum * 2 + game_manager.boss_count * game_manager.boss_count * 3; // hp 다시 초기화
         zombie_4_2_hit_damage = 0; // 히트데미지 0으로 다시 초기화 해두기
         zombie_4_2_ani_count = Random.Range(0, 24); // 애니메이션 프레임 시작을 다를 수 있게 한다.
         zombie_y_pos_bottom = Random.Range(0, 150); // y좌표 중 난수를 생성해서 랜덤으로 초기 위치 만들기
@@ -897,9 +897,9 @@ public class zombie_script : MonoBehaviour {
             game_manager.zombie_kill_count++;
         }
 
-        int zam = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
+        int level_product_sum = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
 
-        zombie_5_1_hp = zam * 2 + game_manager.boss_count * game_manager.boss_count * 4; // hp 다시 초기화
+        zombie_5_1_hp = level_product_sum * 2 + game_manager.boss_count * game_manager.boss_count * 4; // hp 다시 초기화
         zombie_5_1_hit_damage = 0; // 히트데미지 0으로 다시 초기화 해두기
         zombie_5_1_ani_count = Random.Range(0, 24); // 애니메이션 프레임 시작을 다를 수 있게 한다.
         zombie_y_pos_bottom = Random.Range(-90, -210); // y좌표 중 난수를 생성해서 랜덤으로 초기 위치 만들기
@@ -918,10 +918,10 @@ public class zombie_script : MonoBehaviour {
             game_manager.zombie_kill_count++;
         }
 
-        int zam = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
+        int level_product_sum = game_manager.player_level * game_manager.friend_1_level + game_manager.friend_2_level * game_manager.friend_3_level + game_manager.friend_4_level * game_manager.friend_5_level + game_manager.friend_6_level * game_manager.friend_7_level + game_manager.friend_8_level * game_manager.friend_9_level;
 
-        // zam is added here without a multiplier.
-        zombie_5_2_hp = zam + game_manager.boss_count * game_manager.boss_count * 4; // hp 다시 초기화
+        // level_product_sum is added here without a multiplier.
+        zombie_5_2_hp = level_product_sum + game_manager.boss_count * game_manager.boss_count * 4; // hp 다시 초기화
         zombie_5_2_hit_damage = 0; // 히트데미지 0으로 다시 초기화 해두기
         zombie_5_2_ani_count = Random.Range(0, 24); // 애니메이션 프레임 시작을 다를 수 있게 한다.
         zombie_y_pos_bottom = Random.Range(0, 150); // y좌표 중 난수를 생성해서 랜덤으로 초기 위치 만들기
