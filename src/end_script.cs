@@ -844,7 +844,8 @@ public class end_script : MonoBehaviour {
         }
 
         bg_black_3_obj.SetActive(true);
-        // The circle starts on slot 0's position each time the panel opens.
+        // The choice and the circle start on slot 0 each time the panel opens.
+        game_manager.player_select = 0;
         player_select_circle.transform.localPosition = new Vector3(-400.0f, -147.0f, 0.0f);//------
         ok_btn_select_player.SetActive(true);
         yield return wait_sec;

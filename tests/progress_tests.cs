@@ -227,7 +227,7 @@ public class progress_tests
 			["REWARD_SEARCH_GET_2_GET"] = 1, ["REWARD_BOX_GET_2_GET"] = 1, ["BOSS_COUNT"] = 51, ["PLAYER_LEVEL"] = 90,
 		});
 		game_manager.game_max_level = 90;
-		game_manager.player_select = 0;
+		game_manager.player_select = 5;
 		game_manager.friend_3 = 0;
 		game.wait (0.1f);
 		game.run ("click end_script.ran_reward_click");
@@ -242,6 +242,8 @@ public class progress_tests
 		game.run ("click end_script.end_click");
 		game.wait (0.5f);
 		Assert.Equal (99, PlayerPrefs.GetInt ("GAME_MAX_LEVEL"));
+		// The panel opened with the circle on slot 0, so slot 0 is saved, not the last run's 5.
+		Assert.Equal (0, PlayerPrefs.GetInt ("PLAYER_SELECT"));
 		game.no_errors ();
 	}
 }
